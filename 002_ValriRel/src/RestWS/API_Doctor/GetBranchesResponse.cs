@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+
+namespace ValriRel
+{
+    [DataContract]
+    public class GetBranchesResponse
+    {
+        private bool result;
+        private List<Error> errors;
+        private List<ClinicBranchs> data;
+        [DataMember]
+        public bool Result
+        {
+            set { result = value; }
+            get { return result; }
+        }
+        [DataMember]
+        public List<Error> Errors
+        {
+            set { errors = value; }
+            get { return errors; }
+        }
+        [DataMember]
+        public List<ClinicBranchs> Data
+        {
+            set { data = value; }
+            get { return data; }
+        }
+    }
+}

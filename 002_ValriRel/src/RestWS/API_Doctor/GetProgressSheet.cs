@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Types;
+
+namespace ValriRel
+{
+    [DataContract]
+    public class GetProgressSheet
+    {
+        private bool result;
+        private List<Error> errors;
+        private List<ProgressSheet> data;
+        [DataMember]
+        public bool Result
+        {
+            set { result = value; }
+            get { return result; }
+        }
+        [DataMember]
+        public List<Error> Errors
+        {
+            set { errors = value; }
+            get { return errors; }
+        }
+        [DataMember]
+        public List<ProgressSheet> Data
+        {
+            set { data = value; }
+            get { return data; }
+        }
+    }
+}

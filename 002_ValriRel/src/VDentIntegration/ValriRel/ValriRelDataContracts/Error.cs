@@ -1,0 +1,9 @@
+namespace ValriRel
+{
+    public class Error
+    {
+        public string ErrorMSG;
+
+        public string ErrorCode;
+    }
+}

@@ -1,0 +1,8 @@
+namespace ValriRel
+{
+    public class Roles
+    {
+        public string RoleID;
+        public string RoleName;
+    }
+}

@@ -1,0 +1,23 @@
+using System.Runtime.Serialization;
+
+namespace ValriRel
+{
+    [DataContract]
+    public class FeaturesPatientReservationRequest
+    {
+        private string reservationID;
+        private string patientUserID;
+        [DataMember]
+        public string ReservationID
+        {
+            get { return reservationID; }
+            set { reservationID = value; }
+        }
+        [DataMember]
+        public string PatientUserID
+        {
+            get { return patientUserID; }
+            set { patientUserID = value; }
+        }
+    }
+}
