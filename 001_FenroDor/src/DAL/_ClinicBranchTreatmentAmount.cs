@@ -11,7 +11,7 @@ using MyGeneration.dOOdads;
 
 namespace FenroDor
 {
-	public abstract class _ClinicBranchTreatmentAmount : MyGeneration.dOOdads.BaseEntityClass
+	public abstract class _ClinicBranchTreatmentAmount : FenroDor.BaseEntityClass
 	{
 		public _ClinicBranchTreatmentAmount()
 		{

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class Treatment : _Treatment
+	{
+		public Treatment()
+		{
+		}
+	}
+}

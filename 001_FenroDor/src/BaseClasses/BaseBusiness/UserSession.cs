@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class UserSession : _UserSession
+	{
+		public UserSession()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchSpecialWorkingHours : _ClinicBranchSpecialWorkingHours
+	{
+		public ClinicBranchSpecialWorkingHours()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchReservation : _ClinicBranchReservation
+	{
+		public ClinicBranchReservation()
+		{
+		}
+	}
+}

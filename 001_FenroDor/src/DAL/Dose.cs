@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class Dose : _Dose
+	{
+		public Dose()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchReservationCreditMemo : _ClinicBranchReservationCreditMemo
+	{
+		public ClinicBranchReservationCreditMemo()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchReservationAmount : _ClinicBranchReservationAmount
+	{
+		public ClinicBranchReservationAmount()
+		{
+		}
+	}
+}

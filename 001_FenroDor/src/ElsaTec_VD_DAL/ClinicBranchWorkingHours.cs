@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchWorkingHours : _ClinicBranchWorkingHours
+	{
+		public ClinicBranchWorkingHours()
+		{
+		}
+	}
+}

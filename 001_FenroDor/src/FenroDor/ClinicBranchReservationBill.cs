@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchReservationBill : _ClinicBranchReservationBill
+	{
+		public ClinicBranchReservationBill()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchReservationPrescriptionRadioGraphic : _ClinicBranchReservationPrescriptionRadioGraphic
+	{
+		public ClinicBranchReservationPrescriptionRadioGraphic()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchDoctor : _ClinicBranchDoctor
+	{
+		public ClinicBranchDoctor()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchReservationDiagonstic : _ClinicBranchReservationDiagonstic
+	{
+		public ClinicBranchReservationDiagonstic()
+		{
+		}
+	}
+}

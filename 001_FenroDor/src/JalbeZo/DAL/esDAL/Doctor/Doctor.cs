@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class Doctor : _Doctor
+	{
+		public Doctor()
+		{
+		}
+	}
+}

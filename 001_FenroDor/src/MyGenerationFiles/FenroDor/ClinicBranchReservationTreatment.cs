@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchReservationTreatment : _ClinicBranchReservationTreatment
+	{
+		public ClinicBranchReservationTreatment()
+		{
+		}
+	}
+}
