@@ -544,10 +544,42 @@ CREATE TABLE "User" (
 );
 
 CREATE TABLE "User_MedicalHistory" (
-    "ID" bigint PRIMARY KEY,
     "UserID" bigint,
     "MedicalHistoryID" integer,
     "ModifiedBy" text,
-    "ModifiedDate" timestamp
+    "ModifiedDate" timestamp,
+    PRIMARY KEY ("UserID", "MedicalHistoryID")
+);
+
+-- Tables that only the views read.
+
+CREATE TABLE "PaymentMethod" (
+    "ID" integer PRIMARY KEY,
+    "Name" text
+);
+
+CREATE TABLE "Role" (
+    "ID" integer PRIMARY KEY,
+    "Name" text
+);
+
+CREATE TABLE "UserRole" (
+    "ID" bigint PRIMARY KEY,
+    "UserID" bigint,
+    "RoleID" integer,
+    "ClinicID" bigint,
+    "ClinicBranchID" bigint,
+    "Active" boolean,
+    "CreatedBy" text,
+    "CreationDate" timestamp
+);
+
+CREATE TABLE "MedicineDose" (
+    "ID" bigint PRIMARY KEY,
+    "MedicineID" bigint,
+    "DoseID" integer,
+    "Active" boolean,
+    "ModifiedBy" text,
+    "Modified" timestamp
 );
 

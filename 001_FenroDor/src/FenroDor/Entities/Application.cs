@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class Application : _Application
+	{
+		public Application()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class Area : _Area
+	{
+		public Area()
+		{
+		}
+	}
+}

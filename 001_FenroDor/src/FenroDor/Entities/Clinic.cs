@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class Clinic : _Clinic
+	{
+		public Clinic()
+		{
+		}
+	}
+}

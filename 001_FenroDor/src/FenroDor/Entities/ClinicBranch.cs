@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranch : _ClinicBranch
+	{
+		public ClinicBranch()
+		{
+		}
+	}
+}

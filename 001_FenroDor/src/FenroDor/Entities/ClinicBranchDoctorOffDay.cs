@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchDoctorOffDay : _ClinicBranchDoctorOffDay
+	{
+		public ClinicBranchDoctorOffDay()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchDoctorSpecialSchedule : _ClinicBranchDoctorSpecialSchedule
+	{
+		public ClinicBranchDoctorSpecialSchedule()
+		{
+		}
+	}
+}

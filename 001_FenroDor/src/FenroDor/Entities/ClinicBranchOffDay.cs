@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchOffDay : _ClinicBranchOffDay
+	{
+		public ClinicBranchOffDay()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchReservatinXrayUserFiles : _ClinicBranchReservatinXrayUserFiles
+	{
+		public ClinicBranchReservatinXrayUserFiles()
+		{
+		}
+	}
+}

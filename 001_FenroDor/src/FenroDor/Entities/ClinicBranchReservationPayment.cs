@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchReservationPayment : _ClinicBranchReservationPayment
+	{
+		public ClinicBranchReservationPayment()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchReservationPrescription : _ClinicBranchReservationPrescription
+	{
+		public ClinicBranchReservationPrescription()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class ClinicBranchReservationPrescriptionMedicine : _ClinicBranchReservationPrescriptionMedicine
+	{
+		public ClinicBranchReservationPrescriptionMedicine()
+		{
+		}
+	}
+}

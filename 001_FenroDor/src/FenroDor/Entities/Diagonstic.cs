@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class Diagonstic : _Diagonstic
+	{
+		public Diagonstic()
+		{
+		}
+	}
+}

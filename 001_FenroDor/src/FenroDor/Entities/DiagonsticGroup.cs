@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class DiagonsticGroup : _DiagonsticGroup
+	{
+		public DiagonsticGroup()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class MedicalHistory : _MedicalHistory
+	{
+		public MedicalHistory()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class TreatmentGroup : _TreatmentGroup
+	{
+		public TreatmentGroup()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace FenroDor
+{
+	public class User : _User
+	{
+		public User()
+		{
+		}
+	}
+}
