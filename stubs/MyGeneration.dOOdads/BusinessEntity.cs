@@ -130,7 +130,7 @@ namespace MyGeneration.dOOdads
         }
 
         protected bool Getbool(string columnName) { return Convert.ToBoolean(_dataRow[columnName]); }
-        protected byte[] GetByteArray(string columnName) { return (byte[])_dataRow[columnName]; }
+        protected byte[] GetByteArray(string columnName) { return _dataRow[columnName] as byte[]; }
         protected DateTime GetDateTime(string columnName) { return Convert.ToDateTime(_dataRow[columnName]); }
         protected decimal Getdecimal(string columnName) { return Convert.ToDecimal(_dataRow[columnName]); }
         protected double Getdouble(string columnName) { return Convert.ToDouble(_dataRow[columnName]); }
