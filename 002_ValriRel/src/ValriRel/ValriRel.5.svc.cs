@@ -279,7 +279,7 @@ namespace ValriRel
                                 labOrder.ShippingDate = item.ShippingDate;
                                 labOrder.ReceivedByLabInDate = item.ReceivedByLabInDate;
                                 labOrder.ConfirmReceivingDate = item.ConfirmReceivingDate;
-                                labOrder.CreationDate = item.CreationDate;
+                                labOrder.CreationDate = item.CreationDate.GetValueOrDefault();
                                 labOrder.CreatedBy = item.CreatedBy;
                                 labOrder.ConfirmReceiving = item.ConfirmReceiving;
                                 labOrder.Status = (item.StatusID.HasValue) ? Common.GetDentalLabOrderStatus(item.StatusID.Value) : "";
@@ -296,14 +296,14 @@ namespace ValriRel
 
 
 
-                                foreach (int toothnum in _Context.proc_ClinicDentalLabOrderToothLoadAll().Where(o => o.LabID == item.ID).Select(o => o.ToothNumber).ToList())
+                                foreach (int toothnum in _Context.proc_ClinicDentalLabOrderToothLoadAll().Where(o => o.ClinicDentalOrderID == item.ID).Select(o => o.ToothNum).ToList())
                                 {
                                     labOrder.ToothNumList.Add(toothnum);
                                 }
 
                                 List<LabOrderFile> orderFilesList = new List<LabOrderFile>();
 
-                                var listAttachments = _Context.proc_ClinicDentalLabOrderAttachmentsLoadAll().Where(o => o.DentalLabID == item.ID).ToList();
+                                var listAttachments = _Context.proc_ClinicDentalLabOrderAttachmentsLoadAll().Where(o => o.OrderID == item.ID).ToList();
                                 if (listAttachments != null)
                                 {
                                     foreach (var itemattach in listAttachments)

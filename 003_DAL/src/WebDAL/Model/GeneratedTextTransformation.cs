@@ -31,7 +31,7 @@ namespace WebDAL.Model
         public Nullable<decimal> QualityEvaluation { get; set; }
         public Nullable<decimal> CostEvaluation { get; set; }
         public string CreatedBy { get; set; }
-        public System.DateTime CreationDate { get; set; }
+        public Nullable<System.DateTime> CreationDate { get; set; }
         public string ModifiedBy { get; set; }
         public System.DateTime ModifiedDate { get; set; }
     }

@@ -357,7 +357,7 @@ namespace ValriRel
                                 _list1 = _list1.AsEnumerable()
                                   
                                     .Where(s =>
-                                   (((UserListFilters.Contains(s.PatientUserID ?? 0))) )
+                                   (((UserListFilters.Contains(s.PatientUserID))) )
 
                                             ).ToList();
                             }
@@ -383,7 +383,7 @@ namespace ValriRel
                                 record.ShippingDate = item.ShippingDate;
                                 record.ReceivedByLabInDate = item.ReceivedByLabInDate;
                                 record.ConfirmReceivingDate = item.ConfirmReceivingDate;
-                                record.CreationDate = item.CreationDate;
+                                record.CreationDate = item.CreationDate.GetValueOrDefault();
                                 record.CreatedBy = item.CreatedBy;   
                                 record.ConfirmReceiving = item.ConfirmReceiving;
                                 record.Status = item.StatusID.HasValue ? VDentWebDAL.Common.GetDentalLabOrderStatus(item.StatusID.Value) : "";
@@ -413,8 +413,8 @@ namespace ValriRel
                                 #region Fill Tooth List
                                 record.ToothNumList = new List<int>();
                                 var ToothRes = _Context.proc_ClinicDentalLabOrderToothLoadAll()
-                                 .AsEnumerable().Where(s=> s.OrderID == item.ID)
-                                 .Select(s => s.ToothNumber.Value)
+                                 .AsEnumerable().Where(s=> s.ClinicDentalOrderID == item.ID)
+                                 .Select(s => s.ToothNum)
                                  .ToList();
                                 foreach (int tootNumber in ToothRes)
                                 {                                    

@@ -235,7 +235,7 @@ namespace ValriRel
             List<MedicineDoseConcentrationCost> AllResult = new List<MedicineDoseConcentrationCost>();
             if (APIMedicineID != 0)
             {
-                List<proc_ClinicBranchMedicineCostLoadAll_Result> lstProceduresCust = _Context.proc_ClinicBranchMedicineCostLoadAll().Where(q => q.medicineid == APIMedicineID).ToList();
+                List<proc_ClinicBranchMedicineCostLoadAll_Result> lstProceduresCust = _Context.proc_ClinicBranchMedicineCostLoadAll().Where(q => q.ClinicBranchMedicineID == APIMedicineID).ToList();
                 foreach (var item in lstProceduresCust)
                 {
                     AllResult.Add(new MedicineDoseConcentrationCost()

@@ -1,0 +1,12 @@
+namespace WebDAL.Model
+{
+    using System;
+    
+    public partial class proc_AreaLoadAll_Result
+    {
+        public long ID { get; set; }
+        public string Name { get; set; }
+        public bool Active { get; set; }
+        public int GovernorateID { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace WebDAL.Model
+{
+    using System;
+    
+    public partial class proc_DentalLabOrderParentCategoryLoadAll_Result
+    {
+        public int ID { get; set; }
+        public string ParentCategory { get; set; }
+        public bool Active { get; set; }
+    }
+}

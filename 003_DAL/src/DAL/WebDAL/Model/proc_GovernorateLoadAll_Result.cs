@@ -1,0 +1,12 @@
+namespace WebDAL.Model
+{
+    using System;
+    
+    public partial class proc_GovernorateLoadAll_Result
+    {
+        public int ID { get; set; }
+        public string Name { get; set; }
+        public bool Active { get; set; }
+        public int CountryID { get; set; }
+    }
+}

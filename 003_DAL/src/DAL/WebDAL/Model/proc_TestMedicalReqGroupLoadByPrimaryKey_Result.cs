@@ -1,0 +1,10 @@
+namespace WebDAL.Model
+{
+    using System;
+    
+    public partial class proc_TestMedicalReqGroupLoadByPrimaryKey_Result
+    {
+        public int ID { get; set; }
+        public string Name { get; set; }
+    }
+}
