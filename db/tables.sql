@@ -88,7 +88,10 @@ CREATE TABLE "ClinicBranchReservation" (
     "ParentReservationDate" timestamp,
     "ReservationNumber" integer,
     "Completed" boolean,
-    "ClinicBranchDoctorSpecialScheduleID" bigint
+    "ClinicBranchDoctorSpecialScheduleID" bigint,
+    "ReservationType" text,
+    "Instructions" text,
+    "IsFolllowUp" boolean
 );
 
 CREATE TABLE "ClinicBranchReservationAmount" (
@@ -561,17 +564,6 @@ CREATE TABLE "PaymentMethod" (
 CREATE TABLE "Role" (
     "ID" integer PRIMARY KEY,
     "Name" text
-);
-
-CREATE TABLE "UserRole" (
-    "ID" bigint PRIMARY KEY,
-    "UserID" bigint,
-    "RoleID" integer,
-    "ClinicID" bigint,
-    "ClinicBranchID" bigint,
-    "Active" boolean,
-    "CreatedBy" text,
-    "CreationDate" timestamp
 );
 
 CREATE TABLE "MedicineDose" (

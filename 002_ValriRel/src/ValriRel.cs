@@ -28,7 +28,7 @@ namespace ValriRel
                 retObj.Result = validationResult.result;
                 if (retObj.Result)
                 {
-                    long appID = validationResult.applicationID;
+                    string appID = validationResult.applicationID;
                     long userID = validationResult.userID;
                     long clinicID = 0, branchID = 0, patientID = 0, reservationID = 0;
                     if (!string.IsNullOrEmpty(Request.ClinicID))

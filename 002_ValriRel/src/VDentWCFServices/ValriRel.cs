@@ -181,7 +181,7 @@ namespace ValriRel
                     objUserChek.Where.ClinicBranchID.Value = iClinicBranchID;
                     objUserChek.Where.ClinicID.Value = iClinicID;
                     objUserChek.Where.UserID.Value = UserID;
-                    objUserChek.Query.AddOrderBy(V_UserRoleMetadata.ColumnNames.RoleID, WhereParameter.Dir.ASC);
+                    objUserChek.Query.AddOrderBy(V_UserRole.ColumnNames.RoleID, WhereParameter.Dir.ASC);
                     if (objUserChek.Query.Load())
                     {
                         if (objUserChek.DefaultView != null && objUserChek.DefaultView.Count > 0)

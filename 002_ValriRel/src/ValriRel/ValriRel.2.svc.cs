@@ -237,7 +237,7 @@ namespace ValriRel
                 if (RES.Result)
                 {
 
-                    int appID = headerResult.applicationID;
+                    string appID = headerResult.applicationID;
                     long userID = headerResult.userID;
 
                     long clinicIDConv = 0;

@@ -42,7 +42,7 @@ namespace ValriRel
                 if (baseResponse.Result)
                 {
                     Int64 UserID = result.userID;
-                    Int64 AppID = result.applicationID;
+                    string AppID = result.applicationID;
                     Int64 ClinicLabOrderID = 0;
 
                     HearderVaidatorOutput patient = (ValidatePatient(headers));

@@ -7,14 +7,9 @@ using System.ServiceModel.Web;
 using System.Web.Script.Serialization;
 
 using FenroDor;
-using FenroDor.Generated;
-using ValriRel.mgDAL;
-using ValriRel.Models.ClinicTwainProfileSerial;
-using ValriRel.Models;
 using WebDAL;
 using WebDAL.Model;
 using System.Net.Http;
-using static ValriRel.Models.ClinicTwainProfileSerial.ParentCategories;
 
 namespace ValriRel
 {

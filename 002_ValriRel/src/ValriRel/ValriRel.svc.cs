@@ -6,7 +6,6 @@ using System.ServiceModel.Web;
 using System.Net;
 using System.Security.Cryptography;
 using FenroDor;
-using FenroDor.DAL;
 using WebDAL.Model;
 using WebDAL;
 using System.Data;

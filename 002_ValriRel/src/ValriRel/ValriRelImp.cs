@@ -25,7 +25,7 @@ namespace ValriRel
 
                 if (response.Result)
                 {
-                    string userID = headerVaidatorOutput.userID;
+                    long userID = headerVaidatorOutput.userID;
                     string applicationID = headerVaidatorOutput.applicationID;
 
                     if (Request == null)

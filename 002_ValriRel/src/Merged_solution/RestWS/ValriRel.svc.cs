@@ -8,10 +8,8 @@ using System.ServiceModel.Web;
 
 namespace ValriRel
 {
-    public class ValriRel : IValriRel
+    public partial class ValriRel : IValriRel
     {
-        WebDAL.Model.VDent_DBEntities _Context;
-        private static string key;
 
         public PatientDentalChartControlResponse GetPatientDentalChartControl(GetPatientDentalChartControlRequest Request)
         {
@@ -29,7 +27,7 @@ namespace ValriRel
                 if (R.Result)
                 {
                     //parse and validate input.
-                    long application = Output.applicationID;
+                    string application = Output.applicationID;
                     long currentUserID = Output.userID;
                     long PatientUserID = 0;
                     string PatientUserName = "";
@@ -183,7 +181,7 @@ namespace ValriRel
                 if (R.Result)
                 {
                     //parse and validate input.
-                    long application = Output.applicationID;
+                    string application = Output.applicationID;
                     long currentUserID = Output.userID;
                     string currentUserName = "";
                     long ClinicID = 0;

@@ -5,11 +5,8 @@ using System.ServiceModel.Web;
 using System.Collections.Generic;
 using MyGeneration.dOOdads;
 using FenroDor;
-using FenroDor.ActualDAL;
 using System.Net;
 using WebDAL;
-using FenroDor.ClassObjects;
-using VDent;
 using System.Drawing.Imaging;
 
 namespace ValriRel
@@ -31,7 +28,7 @@ namespace ValriRel
                 if (OutpuObj.Result == true)
                 {
                     string applicationID = validationHeader.applicationID;
-                    string userID = validationHeader.userID;
+                    long userID = validationHeader.userID;
 
                     long clinicID = 0, branchID = 0, patientID = 0, doctorID = 0;
                     if (!string.IsNullOrEmpty(ReservationRequest.ClinicID))

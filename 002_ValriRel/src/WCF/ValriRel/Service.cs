@@ -167,7 +167,7 @@ namespace ValriRel
                 if (serviceResult.Result == true)
                 {
                     ClinicBranchReservationVM lookupModel = new ClinicBranchReservationVM();
-                    long ApplicationID = HeaderValidation.applicationID;
+                    string ApplicationID = HeaderValidation.applicationID;
                     long HeaderValidationUserID = HeaderValidation.userID;
                     //--------------------------------------------------------
                     lookupModel.ClinicID = 0;

@@ -29,7 +29,7 @@ namespace ValriRel
                 if (Result.Result)
                 {
                     long UserID = validation.userID;
-                    long ApplicationID = validation.applicationID;
+                    string ApplicationID = validation.applicationID;
                     long ReservationID = 0;
                     #region Validate Patient
                     var PatientValidation = this.ValidatePatient(headers);

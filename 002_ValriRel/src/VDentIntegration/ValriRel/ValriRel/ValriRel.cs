@@ -27,7 +27,7 @@ namespace ValriRel
                 response.Result = hvo.result;
                 if (response.Result)
                 {
-                    int appID = hvo.applicationID;
+                    string appID = hvo.applicationID;
                     long UserToken = hvo.userID;
 
 

@@ -8,7 +8,6 @@ using System.ServiceModel.Web;
 using FenroDor;
 using WebDAL;
 using WebDAL.Model;
-using static ValriRel.Classes.Enum;
 
 namespace ValriRel
 {

@@ -18,7 +18,6 @@ namespace ValriRel
     using System.Web.UI;
     using System.Web.UI.WebControls;
 
-    using static WebDAL.Model.Enums;
     using System.ServiceModel;
     using System.Web.UI.WebControls.WebParts;
 

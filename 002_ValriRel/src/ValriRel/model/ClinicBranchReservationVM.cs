@@ -1,0 +1,9 @@
+namespace ValriRel
+{
+    public class ClinicBranchReservationVM
+    {
+        public long ClinicID;
+        public long BranchID;
+        public long ReservationID;
+    }
+}
