@@ -11,12 +11,6 @@ namespace Backend.Tests
         private readonly Caller caller = new Caller();
         private readonly long patient = Db.Insert("User", "UserName", Guid.NewGuid().ToString(), "FirstName", "Sara", "Active", true);
 
-        // Service.Call writes a POST body before it starts the host: a GET first starts it.
-        public ArrivalTests()
-        {
-            Service.Get(Service.BaseURL + "/ValriRel.svc/GetCountry");
-        }
-
         private long Reservation(int minutesAgo)
         {
             return Db.Insert("ClinicBranchReservation", "ClinicID", caller.ClinicID, "ClinincBranchID", caller.BranchID,

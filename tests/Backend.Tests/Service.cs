@@ -23,6 +23,7 @@ namespace Backend.Tests
         // GET when body is null, else POST of the body as JSON; headers are name, value pairs.
         public static T Call<T>(string operation, object body, params string[] headers)
         {
+            Host.Value.ToString();
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(BaseURL + "/ValriRel.svc/" + operation);
             request.Method = body == null ? "GET" : "POST";
             for (int i = 0; i < headers.Length; i += 2)
@@ -38,12 +39,12 @@ namespace Backend.Tests
 
         public static byte[] Get(string url)
         {
+            Host.Value.ToString();
             return Get(WebRequest.Create(url));
         }
 
         private static byte[] Get(WebRequest request)
         {
-            Host.Value.ToString();
             using (WebResponse response = request.GetResponse())
             using (MemoryStream data = new MemoryStream())
             {
