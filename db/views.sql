@@ -44,9 +44,10 @@ LEFT JOIN "ClinicBranchReservation" r ON r."ID" = rd."ClinicBranchReservationID"
 
 CREATE VIEW "V_ClinicBranchReservationDiagonstic" AS
 SELECT rd."ID", rd."DiagonsticID", rd."ClinicBranchReservationID", rd."UserID", rd."CreationDate", rd."Modified",
-    rd."ModifiedBy", rd."ToothNum", rd."ToothSide", dg."Name", rd."Closed", dg."GroupID"
+    rd."ModifiedBy", rd."ToothNum", rd."ToothSide", dg."DiagnosticName" AS "Name", rd."Closed",
+    dg."DiagnosticGroupID" AS "GroupID"
 FROM "ClinicBranchReservationDiagonstic" rd
-LEFT JOIN "Diagonstic" dg ON dg."ID" = rd."DiagonsticID";
+LEFT JOIN "ClinicBranchDiagnostic" dg ON dg."ID" = rd."DiagonsticID";
 
 CREATE VIEW "V_ClinicBranchReservationPrescriptionMedicine" AS
 SELECT pm."ID", pm."Name", pm."NumOfDay", pm."Dose", pm."Note", pm."ClinicBranchReservaionPrescriptionID",
