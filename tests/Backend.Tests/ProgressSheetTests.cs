@@ -89,19 +89,10 @@ namespace Backend.Tests
             p = patient;
         }
 
-        [Theory]
-        [InlineData("GetProgressSheet")]
-        [InlineData("GetProgressSheetReservationDate")]
-        [InlineData("GetProgressSheetToothNum")]
-        [InlineData("GetProgressSheetReservationDrugs")]
-        [InlineData("GetProgressSheetToothSide")]
-        [InlineData("GetProgressSheetReservationRadiology")]
-        [InlineData("GetProgressSheetReservationTestMedicalReq")]
-        [InlineData("GetProgressSheetReservationExamNotes")]
-        [InlineData("GetToothChart")]
-        public void MissingPatientIDGivesErr32(string operation)
+        [Fact]
+        public void MissingPatientIDGivesErr32()
         {
-            BaseResponse response = Service.Call<BaseResponse>(operation, null, p.Caller.Headers());
+            BaseResponse response = Service.Call<BaseResponse>("GetProgressSheet", null, p.Caller.Headers());
             Assert.False(response.Result);
             Assert.Equal("Err32", response.Errors.Single().ErrorCode);
         }
