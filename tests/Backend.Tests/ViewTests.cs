@@ -11,6 +11,7 @@ namespace Backend.Tests
         {
             User u = new User();
             u.AddNew();
+            u.UserName = firstName;
             u.FirstName = firstName;
             u.LastName = lastName;
             u.Mobile = mobile;
