@@ -2,10 +2,7 @@
 // baseURL: the WCF service through WebServiceHost, and ShowImage through an HttpListener that hands each request to
 // ASP.NET's HttpContext.
 using System;
-using System.Configuration;
 using System.Net;
-using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.ServiceModel.Web;
 using System.Threading;
 using System.Web;
@@ -27,13 +24,6 @@ namespace ValriRel
         {
             WebServiceHost host = new WebServiceHost(typeof(ValriRel), new Uri(baseURL + "/ValriRel.svc"));
             host.Open();
-            // ASP.NET's runtime, started by the first HttpContext, puts its web configuration in place of the program's (on
-            // Mono it reads <entry assembly>.config, which a host with no entry assembly, as the tests', lacks): start it here
-            // and keep the program's config.
-            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-            object config = configSystem.GetValue(null);
-            RuntimeHelpers.RunClassConstructor(typeof(HttpRuntime).TypeHandle);
-            configSystem.SetValue(null, config);
             HttpListener listener = new HttpListener();
             Uri uri = new Uri(baseURL);
             listener.Prefixes.Add(uri.Scheme + "://+:" + uri.Port + uri.AbsolutePath.TrimEnd('/') + "/ShowImage.ashx/");

@@ -12,11 +12,6 @@ namespace Backend.Tests
         private readonly long patient, reservation;
         private readonly string[] headers;
 
-        static ImageTests()
-        {
-            Service.Get(Service.BaseURL + "/ShowImage.ashx"); // starts the host: Service.Call opens a POST's request stream before it does
-        }
-
         public ImageTests()
         {
             patient = Db.Insert("User", "UserName", "patient" + caller.ApplicationID, "Active", true);
