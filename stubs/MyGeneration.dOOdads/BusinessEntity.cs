@@ -136,7 +136,7 @@ namespace MyGeneration.dOOdads
         protected double Getdouble(string columnName) { return Convert.ToDouble(_dataRow[columnName]); }
         protected int Getint(string columnName) { return Convert.ToInt32(_dataRow[columnName]); }
         protected long Getlong(string columnName) { return Convert.ToInt64(_dataRow[columnName]); }
-        protected string Getstring(string columnName) { return (string)_dataRow[columnName]; }
+        protected string Getstring(string columnName) { return _dataRow[columnName] as string; }
 
         protected void Setbool(string columnName, bool value) { _dataRow[columnName] = value; }
         protected void SetByteArray(string columnName, byte[] value) { _dataRow[columnName] = value; }
