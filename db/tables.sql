@@ -542,8 +542,8 @@ CREATE TABLE "User" (
     "CreationDate" timestamp,
     "Modified" timestamp,
     "ModifiedBy" text,
-    "SecondName" text,
-    "ThirdName" text
+    "SecondName" text NOT NULL DEFAULT '',
+    "ThirdName" text NOT NULL DEFAULT ''
 );
 
 CREATE TABLE "User_MedicalHistory" (

@@ -132,6 +132,10 @@ namespace Backend.Tests
             Assert.Equal(new[] { received, open }, orders());
             request.ConfirmReceivingStatus = true;
             Assert.Equal(new[] { received }, orders());
+            request.PatientName = "Nabil";
+            Assert.Equal(new[] { received }, orders());
+            request.PatientName = "Mona";
+            Assert.Empty(orders());
         }
 
         [Fact]
