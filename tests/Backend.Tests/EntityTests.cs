@@ -27,7 +27,8 @@ namespace Backend.Tests
         public void SavedRowLoadsBackByPrimaryKey()
         {
             DateTime created = new DateTime(2026, 3, 4, 10, 30, 0);
-            Treatment saved = NewTreatment("Filling", 7, created);
+            int group = Random.Next(1000000, int.MaxValue);
+            Treatment saved = NewTreatment("Filling", group, created);
             Assert.True(saved.ID > 0);
 
             Treatment loaded = new Treatment();
@@ -35,8 +36,8 @@ namespace Backend.Tests
             Assert.Equal("Filling", loaded.Name);
             Assert.True(loaded.Active);
             Assert.Equal(created, loaded.CreationDate);
-            Assert.Equal(7, loaded.GroupID);
-            Assert.Equal("7", loaded.s_GroupID);
+            Assert.Equal(group, loaded.GroupID);
+            Assert.Equal(group.ToString(), loaded.s_GroupID);
             Assert.Equal(saved.ID.ToString(), loaded.s_ID);
             Assert.Equal(string.Empty, loaded.s_Description);
             Assert.False(new Treatment().LoadByPrimaryKey(-1));

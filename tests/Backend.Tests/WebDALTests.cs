@@ -68,7 +68,7 @@ namespace Backend.Tests
         public void ViewReadsTheRowsAnInsertImportWrote()
         {
             long reservation = Random.Next(1000000, int.MaxValue);
-            _Context.proc_ClinicBranchReservationRadiologyInsert(new ObjectParameter("ID", typeof(long)), reservation, 5, 6, "Panorama", true, "dr", DateTime.Now, DateTime.Now, "dr");
+            _Context.proc_ClinicBranchReservationRadiologyInsert(new ObjectParameter("ID", typeof(long)), reservation, 5, -1, "Panorama", true, "dr", DateTime.Now, DateTime.Now, "dr");
             V_ClinicBranchReservationRadiology seen = _Context.V_ClinicBranchReservationRadiology.Where(x => x.Active == true && x.ClinicBranchReservationID == reservation).Single();
             Assert.Equal("Panorama", seen.RadiologyName);
             Assert.Null(seen.RadiologyGroupID);
