@@ -26,13 +26,13 @@ LEFT JOIN "Doctor" doc ON doc."ID" = cbd."DoctorID";
 -- The columns the schedules read without a NULL check come as '' (false for Completed, which follow-up slots leave NULL).
 CREATE VIEW "V_ClinicBranchReservation" AS
 SELECT r."ID", r."ClinicID", r."ClinincBranchID", r."ApplicationID", r."UserID" AS "PatientUserID", r."ReservationDate",
-    r."ConfirmedDate", r."Confirmed", r."Cancelled", r."Paied", COALESCE(p."FirstName", '') AS "PatientFirstName",
-    COALESCE(p."LastName", '') AS "PatientLastName", r."Amount", r."DoctorID", r."DoctorUserID",
-    COALESCE(d."FirstName", '') AS "DoctorFirstName", COALESCE(d."LastName", '') AS "DoctorLastName", r."CreationDate",
-    r."Modified", r."ModifiedBy", COALESCE(r."Note", '') AS "Note", COALESCE(r."CancellationReason", '') AS "CancellationReason",
-    r."PaymentMethodID", COALESCE(pm."Name", '') AS "PaymentMethodName", r."ParentReservationID", r."ParentReservationDate",
-    r."ReservationNumber", COALESCE(r."Completed", false) AS "Completed", p."Photo", COALESCE(p."Mobile", '') AS "PatiantMobile",
-    COALESCE(d."Mobile", '') AS "DoctorMobile"
+    r."ConfirmedDate", r."Confirmed", r."Cancelled", r."Paied", p."FirstName" AS "PatientFirstName",
+    p."LastName" AS "PatientLastName", r."Amount", r."DoctorID", r."DoctorUserID",
+    d."FirstName" AS "DoctorFirstName", d."LastName" AS "DoctorLastName", r."CreationDate",
+    r."Modified", r."ModifiedBy", r."Note", r."CancellationReason",
+    r."PaymentMethodID", pm."Name" AS "PaymentMethodName", r."ParentReservationID", r."ParentReservationDate",
+    r."ReservationNumber", COALESCE(r."Completed", false) AS "Completed", p."Photo", p."Mobile" AS "PatiantMobile",
+    d."Mobile" AS "DoctorMobile"
 FROM "ClinicBranchReservation" r
 LEFT JOIN "User" p ON p."ID" = r."UserID"
 LEFT JOIN "User" d ON d."ID" = r."DoctorUserID"
