@@ -87,7 +87,7 @@ CREATE TABLE "ClinicBranchReservation" (
     "ParentReservationID" bigint,
     "ParentReservationDate" timestamp,
     "ReservationNumber" integer,
-    "Completed" boolean,
+    "Completed" boolean NOT NULL DEFAULT false,
     "ClinicBranchDoctorSpecialScheduleID" bigint,
     "ReservationType" text,
     "Instructions" text,

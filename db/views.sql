@@ -23,7 +23,7 @@ FROM "ClinicBranchDoctor" cbd
 LEFT JOIN "User" u ON u."ID" = cbd."UserID"
 LEFT JOIN "Doctor" doc ON doc."ID" = cbd."DoctorID";
 
--- The columns the schedules read without a NULL check come as '' (false for Completed, which follow-up slots leave NULL).
+-- The columns the schedules read without a NULL check come as ''.
 CREATE VIEW "V_ClinicBranchReservation" AS
 SELECT r."ID", r."ClinicID", r."ClinincBranchID", r."ApplicationID", r."UserID" AS "PatientUserID", r."ReservationDate",
     r."ConfirmedDate", r."Confirmed", r."Cancelled", r."Paied", p."FirstName" AS "PatientFirstName",
@@ -31,7 +31,7 @@ SELECT r."ID", r."ClinicID", r."ClinincBranchID", r."ApplicationID", r."UserID" 
     d."FirstName" AS "DoctorFirstName", d."LastName" AS "DoctorLastName", r."CreationDate",
     r."Modified", r."ModifiedBy", r."Note", r."CancellationReason",
     r."PaymentMethodID", pm."Name" AS "PaymentMethodName", r."ParentReservationID", r."ParentReservationDate",
-    r."ReservationNumber", COALESCE(r."Completed", false) AS "Completed", p."Photo", p."Mobile" AS "PatiantMobile",
+    r."ReservationNumber", r."Completed", p."Photo", p."Mobile" AS "PatiantMobile",
     d."Mobile" AS "DoctorMobile"
 FROM "ClinicBranchReservation" r
 LEFT JOIN "User" p ON p."ID" = r."UserID"

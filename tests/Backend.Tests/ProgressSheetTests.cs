@@ -21,6 +21,9 @@ namespace Backend.Tests
             First = Reservation(FirstDate, true, "first visit");
             Second = Reservation(SecondDate, true, "second visit");
             Later = Reservation(new DateTime(2024, 6, 1, 9, 0, 0), false, "x-ray");
+            // The second visit's follow-up slot, stored as AddReservation stores it: no Completed given.
+            Db.Insert("ClinicBranchReservation", "ClinicID", Caller.ClinicID, "ClinincBranchID", Caller.BranchID, "UserID", ID, "ReservationDate",
+                SecondDate.AddMinutes(30), "ParentReservationID", Second, "ReservationType", "Follow up", "Amount", 0m, "Paied", false, "Cancelled", false);
             Db.Insert("ClinicBranchReservatinXrayUserFiles", "UserID", ID, "ClinicBranchReservationID", Later, "Active", true);
 
             long caries = Db.Insert("ClinicBranchDiagnostic", "ClinicID", Caller.ClinicID, "DiagnosticName", "Caries", "DiagnosticGroupID", 4);

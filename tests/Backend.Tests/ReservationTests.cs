@@ -14,10 +14,7 @@ namespace Backend.Tests
         public void AddReservationBooksTheSlotAndItsFollowUp()
         {
             Branch b = new Branch();
-            AddReservationRequest request = new AddReservationRequest { ClinicID = Service.Encrypt(b.ClinicID),
-                ClinicBranchID = Service.Encrypt(b.BranchID), PatientUserID = Service.Encrypt(b.PatientID),
-                DoctorID = Service.Encrypt(b.DoctorID), ClinicBranchDoctorSpecialScheduleID = Service.Encrypt(b.ScheduleID),
-                ReservationDate = b.Day.AddMinutes(30), ConfirmationDate = DateTime.Now, ReservationNumber = 2, SlotCount = 2 };
+            AddReservationRequest request = b.Booking();
 
             AddReservationResponse response = Service.Call<AddReservationResponse>("AddReservation", request, b.Headers());
             Assert.True(response.Result, Describe(response.Errors));
@@ -49,6 +46,19 @@ namespace Backend.Tests
             Assert.True(read.Cancelled);
             Assert.Equal("First visit - Cancelled", read.Note);
             Assert.Equal("0 Fees - Cancelled", Db.Scalar("SELECT \"Amount\" || ' ' || \"Note\" FROM \"ClinicBranchReservationBill\" WHERE \"ID\" = @p0", bill));
+        }
+
+        [Fact]
+        public void CancelReservationCancelsBothSlotsOfATwoSlotBooking()
+        {
+            Branch b = new Branch();
+            AddReservationResponse added = Service.Call<AddReservationResponse>("AddReservation", b.Booking(), b.Headers());
+            Assert.True(added.Result, Describe(added.Errors));
+
+            BaseResponse response = Service.Call<BaseResponse>("CancelReservation", new CancelReservationRequest { ClinicID = Service.Encrypt(b.ClinicID),
+                ClinicBranchID = Service.Encrypt(b.BranchID), ReservationID = added.ReservationID, SlotNo = 2, ReservationTime = 30 }, b.Headers());
+            Assert.True(response.Result, Describe(response.Errors));
+            Assert.Equal(new[] { true, true }, b.Scheduel().Select(x => x.Cancelled));
         }
 
         [Fact]
@@ -208,6 +218,14 @@ namespace Backend.Tests
                 long doctor = Db.Insert("Doctor", "UserID", userID, "Active", true);
                 Db.Insert("ClinicBranchDoctor", "ClinicID", ClinicID, "ClinicBranchID", BranchID, "DoctorID", doctor, "UserID", userID, "Active", true);
                 return doctor;
+            }
+
+            // AddReservation of the patient with the doctor at 09:30, in two slots.
+            public AddReservationRequest Booking()
+            {
+                return new AddReservationRequest { ClinicID = Service.Encrypt(ClinicID), ClinicBranchID = Service.Encrypt(BranchID),
+                    PatientUserID = Service.Encrypt(PatientID), DoctorID = Service.Encrypt(DoctorID), ClinicBranchDoctorSpecialScheduleID = Service.Encrypt(ScheduleID),
+                    ReservationDate = Day.AddMinutes(30), ConfirmationDate = DateTime.Now, ReservationNumber = 2, SlotCount = 2 };
             }
 
             // A reservation of the patient with the doctor, as the clinic's side keeps it.

@@ -37,6 +37,7 @@ namespace Backend.Tests
             r.DoctorUserID = doctor.ID;
             r.ReservationDate = at;
             r.Cancelled = false;
+            r.Completed = false;
             r.Save();
 
             V_ClinicBranchReservation v = new V_ClinicBranchReservation();
