@@ -18,7 +18,8 @@ namespace Backend.Tests
                 "UserID", patient, "DoctorUserID", caller.UserID);
             lab = Db.Insert("DentalLab", "Name", "Smile Lab", "ISPublic", true, "Rate", 8m, "DentalLabOrderCount", 1L, "AccumelativeEvaluate", 8m);
             Db.Insert("DentalLabBranch", "DentalLabID", lab, "Active", true);
-            clinicLab = Db.Insert("ClinicDentalLab", "ClinicID", caller.ClinicID, "DentalLabID", lab, "IsActive", true, "TotalCost", 100m, "Paid", 30m);
+            // The link row's ID is kept apart from the lab's, so that the two cannot be taken for each other.
+            clinicLab = Db.Insert("ClinicDentalLab", "ID", lab + 1000000, "ClinicID", caller.ClinicID, "DentalLabID", lab, "IsActive", true, "TotalCost", 100m, "Paid", 30m);
             parent = Db.Insert("DentalLabOrderParentCategory", "ParentCategory", "Fixed", "Active", true);
             category = Db.Insert("DentalLabOrderCategory", "Category", "Crown", "ParentOrderCategoryID", parent, "IsActive", true);
             matrial = Db.Insert("DentalLabOrderMatrial", "Matrial", "Zirconia", "Active", true);
@@ -67,7 +68,9 @@ namespace Backend.Tests
         [Fact]
         public void AddNewLabWorkOrderStoresTheOrderTeethAndLabCost()
         {
-            NewClinicLabWorkOrderResponse response = Service.Call<NewClinicLabWorkOrderResponse>("AddNewLabWorkOrder", Request(250m, 11, 12), caller.Headers());
+            GetClinicLabWorkOrderRequest request = Request(250m, 11, 12);
+            request.DentalLabSelectedID = Service.Call<DentalLabDDLResponse>("GetClinicDentalLabs", new GetClinicDentalLabRequest { ClinicID = E(caller.ClinicID) }, caller.Headers()).Data.Single().ID;
+            NewClinicLabWorkOrderResponse response = Service.Call<NewClinicLabWorkOrderResponse>("AddNewLabWorkOrder", request, caller.Headers());
             Assert.True(response.Result);
             Assert.Equal(new[] { 11, 12 }, response.ToothNumList.OrderBy(t => t));
             Assert.Equal("Smile Lab/Fixed/Crown/Zirconia/A2", string.Join("/", response.DentalLabSelectedName, response.ParentCategory, response.Category, response.Matrial, response.Toothcolor));
@@ -209,13 +212,14 @@ namespace Backend.Tests
         [Fact]
         public void GetClinicDentalLabsListsTheClinicsActiveLabs()
         {
-            long second = Db.Insert("ClinicDentalLab", "ClinicID", caller.ClinicID, "DentalLabID", Db.Insert("DentalLab", "Name", "Pearl", "ISPublic", false), "IsActive", true);
+            long second = Db.Insert("DentalLab", "Name", "Pearl", "ISPublic", false);
+            Db.Insert("ClinicDentalLab", "ClinicID", caller.ClinicID, "DentalLabID", second, "IsActive", true);
             Db.Insert("ClinicDentalLab", "ClinicID", caller.ClinicID, "DentalLabID", lab, "IsActive", false);
             GetClinicDentalLabRequest request = new GetClinicDentalLabRequest { ClinicID = E(caller.ClinicID) };
 
             DentalLabDDLResponse response = Service.Call<DentalLabDDLResponse>("GetClinicDentalLabs", request, caller.Headers());
             Assert.True(response.Result);
-            Assert.Equal(new[] { E(clinicLab) + " Smile Lab - Public - 8 8", E(second) + " Pearl - Private 0" }.OrderBy(d => d),
+            Assert.Equal(new[] { E(lab) + " Smile Lab - Public - 8 8", E(second) + " Pearl - Private 0" }.OrderBy(d => d),
                 response.Data.Select(d => d.ID + " " + d.Name + " " + d.Evaluation).OrderBy(d => d));
         }
     }

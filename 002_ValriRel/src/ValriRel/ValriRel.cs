@@ -99,7 +99,7 @@ namespace ValriRel
                     List<proc_ClinicDentalLabLoadAll_Result> GetData = _Context.proc_ClinicDentalLabLoadAll().Where(x => x.ClinicID == rel_ClinicID && x.IsActive == true).ToList();
                     foreach (var dt in GetData)
                     {
-                        Response.Data.Add(new ClinicDentalLabsDDLData { ID = Encrypt_Decrypt.Encrypt(dt.ID.ToString(), key), Name = Common.GetDentalLabForDDL(dt.DentalLabID), Evaluation = Common.GetDentalEvaluation(dt.DentalLabID) });
+                        Response.Data.Add(new ClinicDentalLabsDDLData { ID = Encrypt_Decrypt.Encrypt(dt.DentalLabID.ToString(), key), Name = Common.GetDentalLabForDDL(dt.DentalLabID), Evaluation = Common.GetDentalEvaluation(dt.DentalLabID) });
                     }
                 }
                 return Response;
