@@ -23,7 +23,6 @@ FROM "ClinicBranchDoctor" cbd
 LEFT JOIN "User" u ON u."ID" = cbd."UserID"
 LEFT JOIN "Doctor" doc ON doc."ID" = cbd."DoctorID";
 
--- The columns the schedules read without a NULL check come as ''.
 CREATE VIEW "V_ClinicBranchReservation" AS
 SELECT r."ID", r."ClinicID", r."ClinincBranchID", r."ApplicationID", r."UserID" AS "PatientUserID", r."ReservationDate",
     r."ConfirmedDate", r."Confirmed", r."Cancelled", r."Paied", p."FirstName" AS "PatientFirstName",
