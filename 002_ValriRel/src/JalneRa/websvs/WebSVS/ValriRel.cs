@@ -748,6 +748,15 @@ namespace ValriRel
                                 Reservation.Save();
                             }
                         }
+                        else
+                        {
+                            Result.Result = false;
+                            Error err = new Error();
+                            err.ErrorCode = "Err35";
+                            err.ErrorMSG = "Invalid Reservation ID.";
+                            Result.Errors.Add(err);
+                            return Result;
+                        }
                         #endregion
                     }
                 }
