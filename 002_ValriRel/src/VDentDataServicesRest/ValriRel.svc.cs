@@ -279,7 +279,7 @@ namespace ValriRel {
                             {
                                 if (dalReservationXFile.LoadByPrimaryKey(imageId))
                                 {
-                                    if (dalReservationXFile.DefaultView != null && dalReservationXFile.DefaultView.Count > 0)
+                                    if (dalReservationXFile.DefaultView != null && dalReservationXFile.DefaultView.Count > 0 && dalReservationXFile.UserID == UserID && dalReservationXFile.Active)
                                     {
                                         Response.Data = new List<Galary>();
                                         Galary G = new Galary();
@@ -580,6 +580,12 @@ namespace ValriRel {
             return null;
         }
 
+        private static bool IsPatientReservation(long reservationID, long userID)
+        {
+            ClinicBranchReservation dalReservation = new ClinicBranchReservation();
+            return dalReservation.LoadByPrimaryKey(reservationID) && dalReservation.UserID == userID;
+        }
+
         public BaseResponse AddReservationImage(AddImageRequest NewImage)
         {
             BaseResponse Response = new BaseResponse();
@@ -659,7 +665,7 @@ namespace ValriRel {
                             }
                             else
                             {
-                                if (reservationID == 0)
+                                if (reservationID == 0 || !IsPatientReservation(reservationID, UserID))
                                 {
                                     Response.Result = false;
                                     Error err = new Error();
