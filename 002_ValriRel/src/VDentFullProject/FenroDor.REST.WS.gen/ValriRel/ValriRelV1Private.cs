@@ -346,10 +346,10 @@ namespace ValriRel
                             {
                                 var UserListFilters = _Context.proc_UserLoadAll()
                                     .AsEnumerable()
-                                    .Where(s => (s.FirstName.Contains(PatientUserName)
-                                                || s.SecondName.Contains(PatientUserName)
-                                                || s.ThirdName.Contains(PatientUserName)
-                                                || s.LastName.Contains(PatientUserName)
+                                    .Where(s => ((s.FirstName ?? "").Contains(PatientUserName)
+                                                || (s.SecondName ?? "").Contains(PatientUserName)
+                                                || (s.ThirdName ?? "").Contains(PatientUserName)
+                                                || (s.LastName ?? "").Contains(PatientUserName)
                                                 )
                                               )                                    
                                     .Select(s => s.ID).ToList();
@@ -685,6 +685,16 @@ namespace ValriRel
                         if (Response.Result)
                         {
                             #region Update Order 
+                            if (!_Context.proc_ClinicDentalLabOrderLoadAll().AsEnumerable()
+                                    .Any(s => s.ID == LabOrderID && s.ClinicID == ClinicID))
+                            {
+                                Response.Result = false;
+                                var err = new Error();
+                                err.ErrorCode = "Err118";
+                                err.ErrorMSG = "Invalid Lab Order ID.";
+                                Response.Errors.Add(err);
+                                return Response;
+                            }
                             try
                             {
                                 _Context.Myproc_ClinicDentalLabOrderUpdate_ConfirmReceiving(LabOrderID,DateTime.Now,true,ModificationUserName, DateTime.Now);
