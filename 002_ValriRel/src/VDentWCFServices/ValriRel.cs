@@ -392,7 +392,7 @@ namespace ValriRel
                                 DateTime Session1To = new DateTime(ToDate1.Year, ToDate1.Month, ToDate1.Day, objSessions.ToHour, objSessions.FirstIntervalToMin, ToDate1.Second);
 
 
-                                for (DateTime i = FromDate1; i < ToDate1; i = i.AddMinutes(60 / NumberOfReservation))
+                                for (DateTime i = FromDate1; i < ToDate1; i = i.AddMinutes(Math.Max(1, 60 / NumberOfReservation)))
                                 {
                                     ClinicBranchScheduelInfo s1 = new ClinicBranchScheduelInfo();
                                     s1.ScheduelID = Encrypt_Decrypt.Encrypt(objSessions.s_ID, key);
