@@ -240,7 +240,7 @@ namespace ValriRel
                             reservation.Save();
 
                         }
-                        if (ReservationRequest.Note != "")
+                        if (!string.IsNullOrEmpty(ReservationRequest.Note))
                         {
                             reservation.Note = ReservationRequest.Note;
                             reservation.Save();
@@ -284,6 +284,7 @@ namespace ValriRel
                                 {
                                     var objectParameter = new System.Data.Entity.Core.Objects.ObjectParameter("ID", typeof(long));
                                     _Context.proc_ClinicBranchReservationRadiologyInsert(objectParameter, ClinicBranchReservationID, patientID, item.ClinicBranchRadiologyID, item.Name, true, DoctorUserName, DateTime.Now, DateTime.Now, DoctorUserName);
+                                    ClinicBranchReservationRadiologyIDs.Add(Convert.ToInt64(objectParameter.Value));
                                 }
                                 catch (Exception ex)
                                 {
@@ -324,6 +325,7 @@ namespace ValriRel
                                 {
                                     var objectParameter = new System.Data.Entity.Core.Objects.ObjectParameter("ID", typeof(long));
                                     _Context.proc_ClinicBranchReservationTestMedicalReqInsert(objectParameter, ClinicBranchReservationID, patientID, item.ClinicBranchTestMedicalReqID, item.Name, true, DoctorUserName, DateTime.Now, DateTime.Now, DoctorUserName);
+                                    ClinicBranchReservaionTestMedicalReqIDs.Add(Convert.ToInt64(objectParameter.Value));
                                 }
                                 catch (Exception ex)
                                 {
@@ -378,6 +380,7 @@ namespace ValriRel
                                     {
                                         var objectParameter = new System.Data.Entity.Core.Objects.ObjectParameter("ID", typeof(long));
                                         _Context.proc_ClinicBranchReservationExamNoteInsert(objectParameter, ClinicBranchReservationID, patientID, item.ClinicBranchExamNoteID, item.ExamNoteName, item.ExamNoteGroupID, (Boolean)item.ForDentist, true, DoctorUserName, DateTime.Now, DateTime.Now, DoctorUserName);
+                                        ClinicBranchReservationExamNoteIDs.Add(Convert.ToInt64(objectParameter.Value));
                                     }
                                 }
                                 catch (Exception ex)
@@ -1217,7 +1220,8 @@ namespace ValriRel
                                     if (long.TryParse(FenroDor.Encrypt_Decrypt.Decrypt(item, key), out ClinicBranchDiagnosticID) && ClinicBranchDiagnosticID > 0)
                                     {
                                         FenroDor.ClinicBranchReservationDiagonstic dp = new FenroDor.ClinicBranchReservationDiagonstic();
-                                        if (dp.LoadByPrimaryKey(ClinicBranchDiagnosticID))
+                                        FenroDor.ClinicBranchReservation dpReservation = new FenroDor.ClinicBranchReservation();
+                                        if (dp.LoadByPrimaryKey(ClinicBranchDiagnosticID) && dp.UserID == patientID && dpReservation.LoadByPrimaryKey(dp.ClinicBranchReservationID) && dpReservation.ClinicID == clinicID)
                                         {
                                             dp.Closed = true;
                                             dp.Save();
@@ -1476,7 +1480,8 @@ namespace ValriRel
                                     if (long.TryParse(FenroDor.Encrypt_Decrypt.Decrypt(item, key), out ClinicBranchDiagnosticID) && ClinicBranchDiagnosticID > 0)
                                     {
                                         FenroDor.ClinicBranchReservationTreatment dp = new FenroDor.ClinicBranchReservationTreatment();
-                                        if (dp.LoadByPrimaryKey(ClinicBranchDiagnosticID))
+                                        FenroDor.ClinicBranchReservation dpReservation = new FenroDor.ClinicBranchReservation();
+                                        if (dp.LoadByPrimaryKey(ClinicBranchDiagnosticID) && dp.UserID == patientID && dpReservation.LoadByPrimaryKey(dp.ClinicBranchReservationID) && dpReservation.ClinicID == clinicID)
                                         {
                                             dp.Closed = true;
                                             dp.Save();
