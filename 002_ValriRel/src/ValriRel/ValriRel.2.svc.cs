@@ -487,29 +487,8 @@ namespace ValriRel
 
                                 FenroDor.User user = new FenroDor.User();
                                 user.LoadByPrimaryKey(userID);
-                                FenroDor.ClinicBranchReservationBill Bills =
-                                    new FenroDor.ClinicBranchReservationBill();
-                                Bills.Where.ReservationID.Value = reservationIDConv;
-
-                                if (Bills.Query.Load() && Bills.DefaultView != null && Bills.DefaultView.Count > 0)
-                                {
-                                    do
-                                    {
-                                        Bills.Amount = new decimal(0);
-                                        Bills.Note += " - Cancelled";
-                                        Bills.Modified = DateTime.Now;
-                                        Bills.ModifiedBy = user.UserName;
-                                        Bills.Save();
-
-                                    } while (Bills.MoveNext());
-
-                                }
-
-                                selectedReservation.Cancelled = true;
-                                selectedReservation.Note += " - Cancelled";
-                                selectedReservation.Modified = DateTime.Now;
-                                selectedReservation.ModifiedBy = user.UserName;
-                                selectedReservation.Save();
+                                List<FenroDor.ClinicBranchReservation> slotsToCancel =
+                                    new List<FenroDor.ClinicBranchReservation>();
 
                                 if (Reservation.SlotNo != null
                                     && Reservation.ReservationTime != null
@@ -550,7 +529,7 @@ namespace ValriRel
                                                 newSlot.Note += " - Cancelled";
                                                 newSlot.Modified = DateTime.Now;
                                                 newSlot.ModifiedBy = user.UserName;
-                                                newSlot.Save();
+                                                slotsToCancel.Add(newSlot);
                                             }
                                             else
                                             {
@@ -573,6 +552,35 @@ namespace ValriRel
                                         }
                                     }
 
+                                }
+
+                                FenroDor.ClinicBranchReservationBill Bills =
+                                    new FenroDor.ClinicBranchReservationBill();
+                                Bills.Where.ReservationID.Value = reservationIDConv;
+
+                                if (Bills.Query.Load() && Bills.DefaultView != null && Bills.DefaultView.Count > 0)
+                                {
+                                    do
+                                    {
+                                        Bills.Amount = new decimal(0);
+                                        Bills.Note += " - Cancelled";
+                                        Bills.Modified = DateTime.Now;
+                                        Bills.ModifiedBy = user.UserName;
+                                        Bills.Save();
+
+                                    } while (Bills.MoveNext());
+
+                                }
+
+                                selectedReservation.Cancelled = true;
+                                selectedReservation.Note += " - Cancelled";
+                                selectedReservation.Modified = DateTime.Now;
+                                selectedReservation.ModifiedBy = user.UserName;
+                                selectedReservation.Save();
+
+                                foreach (FenroDor.ClinicBranchReservation slot in slotsToCancel)
+                                {
+                                    slot.Save();
                                 }
 
                             }
