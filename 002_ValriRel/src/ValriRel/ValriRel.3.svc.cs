@@ -196,7 +196,7 @@ namespace ValriRel
                             cmrRays.Where.ClinicBranchReservationID.Operator = WhereParameter.Operand.In;
 
                            
-                            if (cmrRays.Query.Load())
+                            if (ReservationsIDS != "" && cmrRays.Query.Load())
                             {
                                 if (cmrRays.DefaultView != null && cmrRays.DefaultView.Count > 0)
                                 {
@@ -221,7 +221,7 @@ namespace ValriRel
                             #endregion
 
                             #region LabOrders
-                            var labOrdersReservationIDs = _Context.proc_ClinicDentalLabOrderLoadAll().Where(x => x.Active == true && x.PatientUserID == DBPatentID && ReservationsIDS.Contains(x.ReservationID.ToString())).Select(x => x.ReservationID).ToList();
+                            var labOrdersReservationIDs = _Context.proc_ClinicDentalLabOrderLoadAll().Where(x => x.Active == true && x.PatientUserID == DBPatentID && ReservationsIDS.Contains("'" + x.ReservationID.ToString() + "'")).Select(x => x.ReservationID).ToList();
 
                             if (labOrdersReservationIDs.Count() > 0)
                             {
