@@ -298,6 +298,15 @@ namespace ValriRel
                         #region Check fields are NULL or not
 
                        var orderData = _Context.proc_ClinicDentalLabOrderLoadByPrimaryKey(LabOrderId).FirstOrDefault();
+                        if (orderData == null || orderData.ClinicID != ClinicId)
+                        {
+                            result.Result = false;
+                            Error E = new Error();
+                            E.ErrorCode = "Err118";
+                            E.ErrorMSG = "Invalid Lab Order ID.";
+                            result.Errors.Add(E);
+                            return result;
+                        }
                         decimal? orderTimeEvaluation = orderData.TimeEvaluation;
                         decimal? orderCostEvaluation = orderData.CostEvaluation;
                         decimal? orderQualityEvaluation = orderData.QualityEvaluation;
