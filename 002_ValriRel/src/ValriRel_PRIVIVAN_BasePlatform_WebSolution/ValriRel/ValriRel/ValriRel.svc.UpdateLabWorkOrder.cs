@@ -637,7 +637,7 @@ namespace ValriRel
                                                     decimal new__Cost = TotalAmount;
                                                     decimal clinicLabOrderTotalCost = clinicLabOrder.TotalCost != null ? clinicLabOrder.TotalCost.Value : 0;
                                                     decimal _Cost = clinicLabOrderTotalCost;
-                                                    if (_Cost != 0 && _Cost > CLCost)
+                                                    if (_Cost != 0 && _Cost >= CLCost)
                                                     {
                                                         _Cost = _Cost - CLCost;
                                                     }
