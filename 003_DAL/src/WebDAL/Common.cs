@@ -7,7 +7,7 @@ namespace WebDAL
 {
     public class Common
     {
-        private static VDent_DBEntities _Context = new VDent_DBEntities();
+        private static VDent_DBEntities _Context { get { return new VDent_DBEntities(); } }
 
         /// <summary>
         /// To get one user username
