@@ -97,7 +97,7 @@ namespace ValriRel
                             Result.Errors.Add(err);
                             return Result;
                         }
-                        if (ReservationID == 0)
+                        if (ReservationID == 0 || !IsPatientReservation(ReservationID, PatientUserID))
                         {
                             Result.Result = false;
                             Error err = new Error();
