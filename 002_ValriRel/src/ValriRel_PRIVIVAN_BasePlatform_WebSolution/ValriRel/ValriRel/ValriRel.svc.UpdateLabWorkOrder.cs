@@ -493,6 +493,14 @@ namespace ValriRel
                         }
 
 
+                        var labOrder = _Context.proc_ClinicDentalLabOrderLoadByPrimaryKey(ClinicLabOrderID).FirstOrDefault();
+                        if (labOrder == null || labOrder.ClinicID != ClinicID)
+                        {
+                            response.Result = false;
+                            response.Errors.Add(new Error { ErrorCode = "Err118", ErrorMSG = "Invalid ClinicLabOrderID." });
+                            return response;
+                        }
+
                         var c_dl = from y in _Context.proc_ClinicDentalLabLoadAll()
                                    where y.ClinicID == ClinicID && y.DentalLabID == DentalLabSelectedID
                                    select y.ID;
