@@ -99,6 +99,12 @@ namespace Backend.Tests
             Assert.Equal("Crown 11", Db.Scalar("SELECT \"ProductName\" FROM \"ClinicDentalLabOrder\" WHERE \"ID\" = @p0", order));
             Assert.Equal("12,13", Teeth(order));
             Assert.Equal("500/470", LabTotals());
+
+            // When this order is all the lab's cost, the new cost takes its place.
+            Db.Scalar("UPDATE \"ClinicDentalLab\" SET \"TotalCost\" = 400 WHERE \"ID\" = @p0", clinicLab);
+            request.TotalAmount = 300m;
+            Assert.True(Service.Call<NewClinicLabWorkOrderResponse>("UpdateLabWorkOrder", request, caller.Headers()).Result);
+            Assert.Equal("300/270", LabTotals());
         }
 
         [Fact]

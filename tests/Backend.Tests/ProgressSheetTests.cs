@@ -133,6 +133,12 @@ namespace Backend.Tests
 
             response = Service.Call<GetProgressSheetReservationDate>("GetProgressSheetReservationDate", null, p.Headers("FromDate", "2024-01-01"));
             Assert.Equal(new[] { Service.Encrypt(p.Second), Service.Encrypt(p.Later) }, response.Data.Select(d => d.ReservationID));
+
+            // A patient with no visit in the clinic has no dates.
+            long newcomer = Db.Insert("User", "FirstName", "Nour", "Active", true);
+            response = Service.Call<GetProgressSheetReservationDate>("GetProgressSheetReservationDate", null, p.Caller.Headers("PatientID", Service.Encrypt(newcomer)));
+            Assert.True(response.Result);
+            Assert.Empty(response.Data);
         }
 
         [Fact]

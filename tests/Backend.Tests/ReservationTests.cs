@@ -54,9 +54,17 @@ namespace Backend.Tests
             Branch b = new Branch();
             AddReservationResponse added = Service.Call<AddReservationResponse>("AddReservation", b.Booking(), b.Headers());
             Assert.True(added.Result, Describe(added.Errors));
+            CancelReservationRequest request = new CancelReservationRequest { ClinicID = Service.Encrypt(b.ClinicID),
+                ClinicBranchID = Service.Encrypt(b.BranchID), ReservationID = added.ReservationID, SlotNo = 2, ReservationTime = 30 };
 
-            BaseResponse response = Service.Call<BaseResponse>("CancelReservation", new CancelReservationRequest { ClinicID = Service.Encrypt(b.ClinicID),
-                ClinicBranchID = Service.Encrypt(b.BranchID), ReservationID = added.ReservationID, SlotNo = 2, ReservationTime = 30 }, b.Headers());
+            // A completed follow-up slot refuses the cancel, and leaves the first slot as it was.
+            string followUp = "UPDATE \"ClinicBranchReservation\" SET \"Completed\" = @p1 WHERE \"ClinicID\" = @p0 AND \"ReservationDate\" > @p2";
+            Db.Scalar(followUp, b.ClinicID, true, b.Day.AddMinutes(30));
+            Assert.Equal("Err47", Service.Call<BaseResponse>("CancelReservation", request, b.Headers()).Errors.Single().ErrorCode);
+            Assert.Equal(new[] { false, false }, b.Scheduel().Select(x => x.Cancelled));
+
+            Db.Scalar(followUp, b.ClinicID, false, b.Day.AddMinutes(30));
+            BaseResponse response = Service.Call<BaseResponse>("CancelReservation", request, b.Headers());
             Assert.True(response.Result, Describe(response.Errors));
             Assert.Equal(new[] { true, true }, b.Scheduel().Select(x => x.Cancelled));
         }
@@ -77,6 +85,11 @@ namespace Backend.Tests
             Assert.Equal("Hany", read.DoctorFirstName);
             Assert.Equal(b.Day.AddMinutes(90), read.ReservationDate);
             Assert.Equal(4, read.ReservationNumber);
+
+            response = Service.Call<BaseResponse>("ForwardReservationToDoctor", new ForwardToDoctorRequest { ReservationID = Service.Encrypt(long.MaxValue),
+                DoctorID = Service.Encrypt(other), ReservationDate = b.Day, ReservationNumber = 5 },
+                b.Headers("ClinicID", Service.Encrypt(b.ClinicID), "BranchID", Service.Encrypt(b.BranchID)));
+            Assert.Equal("Err35", response.Errors.Single().ErrorCode);
         }
 
         [Fact]
@@ -113,6 +126,14 @@ namespace Backend.Tests
                 + " AND r.\"ClinicBranchReservationID\" = @p0 AND t.\"ClinicBranchReservationID\" = @p0 AND e.\"ClinicBranchReservationID\" = @p0 AND c.\"ReservationID\" = @p0", id));
 
             Assert.Equal("Err47", Service.Call<FinishReservationResponse>("FinishReservation", request, b.Headers()).Errors.Single().ErrorCode);
+
+            // A visit finished with no note keeps the note it had.
+            long next = b.Reserve(b.Day.AddMinutes(30), 2);
+            request.ReservatonID = Service.Encrypt(next);
+            request.Note = null;
+            response = Service.Call<FinishReservationResponse>("FinishReservation", request, b.Headers());
+            Assert.True(response.Result, Describe(response.Errors));
+            Assert.Equal("First visit", Db.Scalar("SELECT \"Note\" FROM \"ClinicBranchReservation\" WHERE \"ID\" = @p0", next));
         }
 
         [Fact]
