@@ -1,4 +1,4 @@
--- The views of the EF model, with the columns of their classes in 003_DAL/src/WebDAL/Model.
+-- The views of the EF model, with the columns of their classes in WebDAL/src/Model.
 
 CREATE VIEW "V_ClinicBranchExamNote" AS
 SELECT cen.*, c."Name" AS "ClinicName", b."Name" AS "ClinicBranchName", g."Name" AS "ExamNoteGroupName",
