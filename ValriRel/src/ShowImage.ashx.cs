@@ -13,14 +13,14 @@ namespace FenroDor
 
         public void ProcessRequest(HttpContext context)
         {
-            long ClinicBranchReservatinXrayUserFilesID = 0;
+            long ItemID = 0;
             if (context.Request.QueryString["ImageID"] != null)
-                ClinicBranchReservatinXrayUserFilesID = long.Parse(Encrypt_Decrypt.Decrypt(context.Request.QueryString["ImageID"], key));
-            if (ClinicBranchReservatinXrayUserFilesID > 0 && context.Request.QueryString["Type"] != null)
+                ItemID = long.Parse(Encrypt_Decrypt.Decrypt(context.Request.QueryString["ImageID"], key));
+            if (ItemID > 0 && context.Request.QueryString["Type"] != null)
             {
                 byte[] data = new byte[4096];
                 context.Response.ContentType = "image/jpeg";
-                Stream img = ShowImageData(ClinicBranchReservatinXrayUserFilesID, context.Request.QueryString["Type"]);
+                Stream img = ShowImageData(ItemID, context.Request.QueryString["Type"]);
                 if (img == null)
                     return;
                 int i = img.Read(data, 0, 4096);

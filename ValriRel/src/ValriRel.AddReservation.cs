@@ -332,14 +332,14 @@ namespace ValriRel
                             }
                         }
 
-                        int ChairCounts = Common.GetDoctorReservationNo(DoctorBranchShiftId);
+                        int NoOfReservation = Common.GetDoctorReservationNo(DoctorBranchShiftId);
 
-                        if (ChairCounts - (Reservation.ReservationNumber + slotsCount - 1) < 0)
+                        if (NoOfReservation - (Reservation.ReservationNumber + slotsCount - 1) < 0)
                         {
                             response.Result = false;
                             Error err = new Error();
                             err.ErrorCode = "Err246";
-                            err.ErrorMSG = "Invalid Slot Number  NoRes = " + ChairCounts.ToString()+ " NoRes = "+ Reservation.ReservationNumber.ToString() ;
+                            err.ErrorMSG = "Invalid Slot Number  NoRes = " + NoOfReservation.ToString()+ " NoRes = "+ Reservation.ReservationNumber.ToString() ;
                             response.Errors.Add(err);
                             return response;
                         }

@@ -235,8 +235,8 @@ namespace ValriRel
             List<MedicineDoseConcentrationCost> AllResult = new List<MedicineDoseConcentrationCost>();
             if (APIMedicineID != 0)
             {
-                List<proc_ClinicBranchMedicineCostLoadAll_Result> lstProceduresCust = _Context.proc_ClinicBranchMedicineCostLoadAll().Where(q => q.ClinicBranchMedicineID == APIMedicineID).ToList();
-                foreach (var item in lstProceduresCust)
+                List<proc_ClinicBranchMedicineCostLoadAll_Result> lstMedicineCost = _Context.proc_ClinicBranchMedicineCostLoadAll().Where(q => q.ClinicBranchMedicineID == APIMedicineID).ToList();
+                foreach (var item in lstMedicineCost)
                 {
                     AllResult.Add(new MedicineDoseConcentrationCost()
                     {
@@ -401,10 +401,10 @@ namespace ValriRel
                                 dataitem.list = new List<ExamNoteInfo>();
                                     foreach (var notes in item)
                                     {
-                                        ExamNoteInfo newMed = new ExamNoteInfo();
-                                        newMed.ID = notes.ID;
-                                        newMed.Name = notes.ExamNoteName;
-                                        dataitem.list.Add(newMed);
+                                        ExamNoteInfo examNote = new ExamNoteInfo();
+                                        examNote.ID = notes.ID;
+                                        examNote.Name = notes.ExamNoteName;
+                                        dataitem.list.Add(examNote);
                                     }
 
                                 result.Data.Add(dataitem);
@@ -554,10 +554,10 @@ namespace ValriRel
                                     dataitem.list = new List<RadiologyInfo>();
                                     foreach (var Radio in item)
                                     {
-                                        RadiologyInfo newMed = new RadiologyInfo();
-                                        newMed.ID = Radio.ID;
-                                        newMed.Name = Radio.RadiologyName;
-                                        dataitem.list.Add(newMed);
+                                        RadiologyInfo radiology = new RadiologyInfo();
+                                        radiology.ID = Radio.ID;
+                                        radiology.Name = Radio.RadiologyName;
+                                        dataitem.list.Add(radiology);
                                     }
 
                                     result.Data.Add(dataitem);
@@ -707,10 +707,10 @@ namespace ValriRel
                                     dataitem.list = new List<LabTestReqInfo>();
                                     foreach (var labRequests in item)
                                     {
-                                        LabTestReqInfo newMed = new LabTestReqInfo();
-                                        newMed.ID = labRequests.ID;
-                                        newMed.Name = labRequests.TestMedicalReqName;
-                                        dataitem.list.Add(newMed);
+                                        LabTestReqInfo labTest = new LabTestReqInfo();
+                                        labTest.ID = labRequests.ID;
+                                        labTest.Name = labRequests.TestMedicalReqName;
+                                        dataitem.list.Add(labTest);
                                     }
 
                                     result.Data.Add(dataitem);

@@ -427,33 +427,33 @@ namespace ValriRel
                                         var ExamNoteData = _Context.V_ClinicBranchTreatmentExamNote.AsQueryable().Where(x => x.Active == true && x.ClinicBranchTreatmentID == ID);
 
                                         List<ExamNoteInfoWithGroup> ExamNoteForDoctor = new List<ExamNoteInfoWithGroup>();
-                                        List<V_ClinicBranchTreatmentExamNote> MedicineDataForDoctor = ExamNoteData.Where(x => x.ForDentist == true).ToList();
-                                        if (MedicineDataForDoctor.Count > 0)
+                                        List<V_ClinicBranchTreatmentExamNote> ExamNoteDataForDoctor = ExamNoteData.Where(x => x.ForDentist == true).ToList();
+                                        if (ExamNoteDataForDoctor.Count > 0)
                                         {
-                                            foreach (V_ClinicBranchTreatmentExamNote med in MedicineDataForDoctor)
+                                            foreach (V_ClinicBranchTreatmentExamNote examNote in ExamNoteDataForDoctor)
                                             {
                                                 ExamNoteForDoctor.Add(new ExamNoteInfoWithGroup()
                                                 {
-                                                    ID = med.ClinicBranchExamNoteID,
-                                                    Name = med.ExamNoteName,
-                                                    GroupName = med.ExamNoteGroupName,
-                                                    GroupID = med.ExamNoteGroupID
+                                                    ID = examNote.ClinicBranchExamNoteID,
+                                                    Name = examNote.ExamNoteName,
+                                                    GroupName = examNote.ExamNoteGroupName,
+                                                    GroupID = examNote.ExamNoteGroupID
                                                 });
                                             }
                                         }
 
                                         List<ExamNoteInfoWithGroup> ExamNoteForPatient = new List<ExamNoteInfoWithGroup>();
-                                        List<V_ClinicBranchTreatmentExamNote> MedicineDataForPatient = ExamNoteData.Where(x => x.ForDentist == false).ToList();
-                                        if (MedicineDataForPatient.Count > 0)
+                                        List<V_ClinicBranchTreatmentExamNote> ExamNoteDataForPatient = ExamNoteData.Where(x => x.ForDentist == false).ToList();
+                                        if (ExamNoteDataForPatient.Count > 0)
                                         {
-                                            foreach (V_ClinicBranchTreatmentExamNote med in MedicineDataForPatient)
+                                            foreach (V_ClinicBranchTreatmentExamNote examNote in ExamNoteDataForPatient)
                                             {
                                                 ExamNoteForPatient.Add(new ExamNoteInfoWithGroup()
                                                 {
-                                                    ID = med.ClinicBranchExamNoteID,
-                                                    Name = med.ExamNoteName,
-                                                    GroupName = med.ExamNoteGroupName,
-                                                    GroupID = med.ExamNoteGroupID
+                                                    ID = examNote.ClinicBranchExamNoteID,
+                                                    Name = examNote.ExamNoteName,
+                                                    GroupName = examNote.ExamNoteGroupName,
+                                                    GroupID = examNote.ExamNoteGroupID
                                                 });
                                             }
                                         }
@@ -468,10 +468,10 @@ namespace ValriRel
                                     {
                                         Output.Result = true;
 
-                                        Error ErrclinicBranchNeActive = new Error();
-                                        ErrclinicBranchNeActive.ErrorCode = "Err401";
-                                        ErrclinicBranchNeActive.ErrorMSG = "Invalid  TreatmentID :" + ClinicBranchTreatmentID;
-                                        Output.Errors.Add(ErrclinicBranchNeActive);
+                                        Error ErrInvalidTreatment = new Error();
+                                        ErrInvalidTreatment.ErrorCode = "Err401";
+                                        ErrInvalidTreatment.ErrorMSG = "Invalid  TreatmentID :" + ClinicBranchTreatmentID;
+                                        Output.Errors.Add(ErrInvalidTreatment);
                                     }
 
                                 }
@@ -622,14 +622,14 @@ namespace ValriRel
                             if (groupedDiagnostic != null)
                             {
                                 Output.Data = new List<DiagnosticInfoWithGroup>();
-                                foreach (var med in groupedDiagnostic)
+                                foreach (var diagnosticGroup in groupedDiagnostic)
                                 {
                                     DiagnosticInfoWithGroup group = new DiagnosticInfoWithGroup();
                                     group.GroupID =
-                                        Encrypt_Decrypt.Encrypt(med.Key.ToString(), key);
-                                    group.GroupName = Common.GetDiagnosisGroupName(med.Key);
+                                        Encrypt_Decrypt.Encrypt(diagnosticGroup.Key.ToString(), key);
+                                    group.GroupName = Common.GetDiagnosisGroupName(diagnosticGroup.Key);
                                     group.list = new List<DiagnosticInfo>();
-                                    foreach (var s in med)
+                                    foreach (var s in diagnosticGroup)
                                     {
                                         DiagnosticInfo info = new DiagnosticInfo();
 										info.ID = Encrypt_Decrypt.Encrypt(s.ID.ToString(), key);

@@ -611,7 +611,7 @@ namespace ValriRel
 
                             foreach (var item in ReservationRequest.Diagnosis)
                             {
-                                bool AddNewDiagnose = false;
+                                bool InvalidDiagnoseID = false;
                                 if (item.ID.Trim() != "")
                                 {
                                     long ClinicBranchDiagnosticID = 0;
@@ -719,15 +719,15 @@ namespace ValriRel
                                     }
                                     else
                                     {
-                                        AddNewDiagnose = true;
+                                        InvalidDiagnoseID = true;
 
                                     }
                                 }
                                 else
                                 {
-                                    AddNewDiagnose = true;
+                                    InvalidDiagnoseID = true;
                                 }
-                                if (AddNewDiagnose)
+                                if (InvalidDiagnoseID)
                                 {
                                     if (ReservationRequest.Completed == true)
                                     {
@@ -809,7 +809,7 @@ namespace ValriRel
                             listClinicBranchReservationBill = new List<long>();
                             foreach (var item in ReservationRequest.Treatments)
                             {
-                                bool AddNewDiagnose = false;
+                                bool InvalidTreatmentID = false;
                                 if (item.ID.Trim() != "")
                                 {
                                     long ClinicBranchTreatmentID = 0;
@@ -949,15 +949,15 @@ namespace ValriRel
                                     }
                                     else
                                     {
-                                        AddNewDiagnose = true;
+                                        InvalidTreatmentID = true;
 
                                     }
                                 }
                                 else
                                 {
-                                    AddNewDiagnose = true;
+                                    InvalidTreatmentID = true;
                                 }
-                                if (AddNewDiagnose)
+                                if (InvalidTreatmentID)
                                 {
                                     if (ReservationRequest.Completed == true)
                                     {
@@ -1476,16 +1476,16 @@ namespace ValriRel
                             {
                                 try
                                 {
-                                    long ClinicBranchDiagnosticID = 0;
-                                    if (long.TryParse(FenroDor.Encrypt_Decrypt.Decrypt(item, key), out ClinicBranchDiagnosticID) && ClinicBranchDiagnosticID > 0)
+                                    long ClinicBranchReservationTreatmentID = 0;
+                                    if (long.TryParse(FenroDor.Encrypt_Decrypt.Decrypt(item, key), out ClinicBranchReservationTreatmentID) && ClinicBranchReservationTreatmentID > 0)
                                     {
                                         FenroDor.ClinicBranchReservationTreatment dp = new FenroDor.ClinicBranchReservationTreatment();
                                         FenroDor.ClinicBranchReservation dpReservation = new FenroDor.ClinicBranchReservation();
-                                        if (dp.LoadByPrimaryKey(ClinicBranchDiagnosticID) && dp.UserID == patientID && dpReservation.LoadByPrimaryKey(dp.ClinicBranchReservationID) && dpReservation.ClinicID == clinicID)
+                                        if (dp.LoadByPrimaryKey(ClinicBranchReservationTreatmentID) && dp.UserID == patientID && dpReservation.LoadByPrimaryKey(dp.ClinicBranchReservationID) && dpReservation.ClinicID == clinicID)
                                         {
                                             dp.Closed = true;
                                             dp.Save();
-                                            listClosedClinicBranchReservationTreatmentIDs.Add(ClinicBranchDiagnosticID);
+                                            listClosedClinicBranchReservationTreatmentIDs.Add(ClinicBranchReservationTreatmentID);
                                         }
                                     }
                                     else

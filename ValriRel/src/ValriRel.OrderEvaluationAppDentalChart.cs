@@ -769,8 +769,8 @@ namespace ValriRel
                                 }
                                 else
                                 {
-                                    var searchResult = new ObjectParameter("ID", typeof(long));
-                                    _Context.proc_AppDentalChartControlInsert(searchResult, ClinicID, IDApplication, NSValue, CreatedBy, DateTime.Now, CreatedBy, DateTime.Now);
+                                    var newID = new ObjectParameter("ID", typeof(long));
+                                    _Context.proc_AppDentalChartControlInsert(newID, ClinicID, IDApplication, NSValue, CreatedBy, DateTime.Now, CreatedBy, DateTime.Now);
                                 }
 
                             }

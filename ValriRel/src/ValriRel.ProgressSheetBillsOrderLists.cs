@@ -15,7 +15,7 @@ namespace ValriRel
 {
     public partial class ValriRel : IValriRel
     {
-        #region PategResevationTestMedicalReq
+        #region ProgressSheetReservationTestMedicalReq
         public GetProgressSheetReservationTestMedicalReq GetProgressSheetReservationTestMedicalReq()
         {
             GetProgressSheetReservationTestMedicalReq serviceResult = new GetProgressSheetReservationTestMedicalReq();
@@ -457,9 +457,7 @@ namespace ValriRel
                                     billTreatmentFees.Cost = cbrp.Amount;
 
                                     billTreatmentFees.Type = ("Treatement");
-                                    string status = cbrp.Closed == true ? "Closed" : "Open";
-
-                                    billTreatmentFees.Status = status;
+                                    billTreatmentFees.Status = cbrp.Closed == true ? "Closed" : "Open";
                                     if (cbrp.TreatmentID != 0)
                                     {
                                         billTreatmentFees.TreatmentName = GetClinicBranchTreatmentName(cbrp.TreatmentID);

@@ -171,10 +171,10 @@ namespace ValriRel
                                     reservations.Where.ClinicID.Value = LClinicID;
                                     reservations.Where.ClinincBranchID.Value = LBranchID;
                                     reservations.Where.DoctorID.Value = doctors.DoctorID;
-                                    DateTime resrvationDate;
-                                    if (!string.IsNullOrEmpty(Request.ToDate) && DateTime.TryParse(Request.ToDate, out resrvationDate))
+                                    DateTime toDate;
+                                    if (!string.IsNullOrEmpty(Request.ToDate) && DateTime.TryParse(Request.ToDate, out toDate))
                                     {
-                                        if (FromDate > resrvationDate)
+                                        if (FromDate > toDate)
                                         {
                                             response.Result = false;
                                             Error err = new Error();
@@ -185,7 +185,7 @@ namespace ValriRel
 
                                         }
                                         reservations.Where.ReservationDate.BetweenBeginValue = FromDate;
-                                        reservations.Where.ReservationDate.BetweenEndValue = resrvationDate.AddDays(1);
+                                        reservations.Where.ReservationDate.BetweenEndValue = toDate.AddDays(1);
                                         reservations.Where.ReservationDate.Operator = MyGeneration.dOOdads.WhereParameter.Operand.Between;
 
                                     }

@@ -226,41 +226,41 @@ namespace ValriRel
 
                 if (output.Result)
                 {
-                    TreatmentGroup obj_diaGroup = new TreatmentGroup();
+                    TreatmentGroup obj_treatGroup = new TreatmentGroup();
 
-                    obj_diaGroup.Query.AddOrderBy("Name", WhereParameter.Dir.ASC);
+                    obj_treatGroup.Query.AddOrderBy("Name", WhereParameter.Dir.ASC);
 
-                    if (obj_diaGroup.Query.Load())
+                    if (obj_treatGroup.Query.Load())
                     {
-                        if (obj_diaGroup.DefaultView != null && obj_diaGroup.DefaultView.Count > 0)
+                        if (obj_treatGroup.DefaultView != null && obj_treatGroup.DefaultView.Count > 0)
                         {
                             output.Data = new List<DiagonsticInfoWithGroup>();
 
                             do
                             {
-                                Treatment obj_dia = new Treatment();
-                                obj_dia.Where.Active.Value = true;
-                                obj_dia.Where.GroupID.Value = obj_diaGroup.ID;
-                                obj_dia.Query.AddOrderBy("Name", WhereParameter.Dir.ASC);
-                                if (obj_dia.Query.Load())
+                                Treatment obj_treat = new Treatment();
+                                obj_treat.Where.Active.Value = true;
+                                obj_treat.Where.GroupID.Value = obj_treatGroup.ID;
+                                obj_treat.Query.AddOrderBy("Name", WhereParameter.Dir.ASC);
+                                if (obj_treat.Query.Load())
                                 {
                                     DiagonsticInfoWithGroup NewObj = new DiagonsticInfoWithGroup();
-                                    NewObj.GroupID =Encrypt_Decrypt.Encrypt( obj_dia.s_GroupID,key);
-                                    NewObj.GroupName = obj_diaGroup.Name;
+                                    NewObj.GroupID =Encrypt_Decrypt.Encrypt( obj_treat.s_GroupID,key);
+                                    NewObj.GroupName = obj_treatGroup.Name;
                                     NewObj.list = new List<DiagonsticInfo>();
                                     do
                                     {
-                                        DiagonsticInfo newdia = new DiagonsticInfo();
-                                        newdia.Color = obj_dia.Color;
-                                        newdia.Description = obj_dia.Description;
-                                        newdia.ID =Encrypt_Decrypt.Encrypt( obj_dia.s_ID, key);
-                                        newdia.Name = obj_dia.Name;
-                                        NewObj.list.Add(newdia);
-                                    } while (obj_dia.MoveNext());
+                                        DiagonsticInfo newtreat = new DiagonsticInfo();
+                                        newtreat.Color = obj_treat.Color;
+                                        newtreat.Description = obj_treat.Description;
+                                        newtreat.ID =Encrypt_Decrypt.Encrypt( obj_treat.s_ID, key);
+                                        newtreat.Name = obj_treat.Name;
+                                        NewObj.list.Add(newtreat);
+                                    } while (obj_treat.MoveNext());
                                     output.Data.Add(NewObj);
                                 }
 
-                            } while (obj_diaGroup.MoveNext());
+                            } while (obj_treatGroup.MoveNext());
                         }
                     }
                 }
@@ -469,14 +469,14 @@ namespace ValriRel
                     {
                         do
                         {
-                            ToothChartDiagnos newtr = new ToothChartDiagnos();
-                            newtr.ClinicBranchReservationDiagnosID = Encrypt_Decrypt.Encrypt(obj_Dias.s_ID, key);
-                            newtr.CreationDate = obj_Dias.CreationDate;
-                            newtr.DiagnosID =Encrypt_Decrypt.Encrypt(obj_Dias.s_DiagonsticID ,key);
-                            newtr.GroupID = Encrypt_Decrypt.Encrypt(obj_Dias.s_DiagnosticGroupID , key);
-                            newtr.ReservationID =Encrypt_Decrypt.Encrypt(obj_Dias.s_ClinicBranchReservationID , key);
-                            newtr.DiagnosName = obj_Dias.DiagnosticName;
-                            ch.OpenDiagnos.Add(newtr);
+                            ToothChartDiagnos newDiagnos = new ToothChartDiagnos();
+                            newDiagnos.ClinicBranchReservationDiagnosID = Encrypt_Decrypt.Encrypt(obj_Dias.s_ID, key);
+                            newDiagnos.CreationDate = obj_Dias.CreationDate;
+                            newDiagnos.DiagnosID =Encrypt_Decrypt.Encrypt(obj_Dias.s_DiagonsticID ,key);
+                            newDiagnos.GroupID = Encrypt_Decrypt.Encrypt(obj_Dias.s_DiagnosticGroupID , key);
+                            newDiagnos.ReservationID =Encrypt_Decrypt.Encrypt(obj_Dias.s_ClinicBranchReservationID , key);
+                            newDiagnos.DiagnosName = obj_Dias.DiagnosticName;
+                            ch.OpenDiagnos.Add(newDiagnos);
                         }
                         while (obj_Dias.MoveNext());
                     }
