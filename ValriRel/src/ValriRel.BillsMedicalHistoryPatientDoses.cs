@@ -216,7 +216,7 @@ namespace ValriRel
                     if (!string.IsNullOrEmpty(reserv.s_ParentReservationID))
                     {
                         IDs += ",'" + reserv.s_ParentReservationID + "'";
-                        reservationID = (long)reserv.ParentReservationID;
+                        reservationID = reserv.ParentReservationID;
                     }
                     else
                         breakWhile = true;
@@ -408,8 +408,7 @@ namespace ValriRel
                                 newUser.Password = Encrypt_Decrypt.Encrypt(NewUser.Password.Trim(), key);
                                 if (NewUser.UserImage != null)
                                 {
-                                    byte[] bytes = Convert.FromBase64String(NewUser.UserImage);
-                                    newUser.Photo = bytes;
+                                    newUser.Photo = Convert.FromBase64String(NewUser.UserImage);
                                 }
                                 newUser.UserName = NewUser.LoginName.ToLower().Trim();
                                 if (!string.IsNullOrEmpty(NewUser.BloodGroup))

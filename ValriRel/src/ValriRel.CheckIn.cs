@@ -161,15 +161,14 @@ namespace ValriRel
                             double PatientDelayTime = 0;
                             if (DateTime.Now > ReservationObjDB.ReservationDate)
                             {
-                                TimeSpan span = DateTime.Now.Subtract(ReservationObjDB.ReservationDate);
-                                PatientDelayTime = span.TotalMinutes;
+                                PatientDelayTime = DateTime.Now.Subtract(ReservationObjDB.ReservationDate).TotalMinutes;
                             }
 
-                            proc_ClinicBranchReservationRemainDataLoadAll_Result ReservationObjDB1 = _Context.proc_ClinicBranchReservationRemainDataLoadAll().Where(x => x.ReservationID == ReservationID && x.ClinicID == ReservationObjDB.ClinicID && x.ClinicBranchID == ReservationObjDB.ClinincBranchID && x.PatientUserID == ReservationObjDB.UserID).FirstOrDefault();
+                            proc_ClinicBranchReservationRemainDataLoadAll_Result ReservationRemainData = _Context.proc_ClinicBranchReservationRemainDataLoadAll().Where(x => x.ReservationID == ReservationID && x.ClinicID == ReservationObjDB.ClinicID && x.ClinicBranchID == ReservationObjDB.ClinincBranchID && x.PatientUserID == ReservationObjDB.UserID).FirstOrDefault();
                             int res = 0;
-                            if (ReservationObjDB1 != null)
+                            if (ReservationRemainData != null)
                             {
-                                if (ReservationObjDB1.CheckIn != null)
+                                if (ReservationRemainData.CheckIn != null)
                                 {
                                     objResult.Result = false;
                                     Error error = new Error();
@@ -178,7 +177,7 @@ namespace ValriRel
                                     objResult.Errors.Add(error);
                                     return objResult;
                                 }
-                                res = _Context.proc_ClinicBranchReservationRemainDataUpdate_PatientCheckedIn(ReservationObjDB1.ID, (decimal)(PatientDelayTime), DateTime.Now, userID, DateTime.Now);
+                                res = _Context.proc_ClinicBranchReservationRemainDataUpdate_PatientCheckedIn(ReservationRemainData.ID, (decimal)(PatientDelayTime), DateTime.Now, userID, DateTime.Now);
                             }
                             else
                             {
@@ -381,12 +380,12 @@ namespace ValriRel
                             }
 
 
-                            proc_ClinicBranchReservationRemainDataLoadAll_Result ReservationObjDB1 = _Context.proc_ClinicBranchReservationRemainDataLoadAll().Where(x => x.ReservationID == ReservationID && x.ClinicID == ReservationObjDB.ClinicID && x.ClinicBranchID == ReservationObjDB.ClinincBranchID && x.PatientUserID == ReservationObjDB.UserID).FirstOrDefault();
+                            proc_ClinicBranchReservationRemainDataLoadAll_Result ReservationRemainData = _Context.proc_ClinicBranchReservationRemainDataLoadAll().Where(x => x.ReservationID == ReservationID && x.ClinicID == ReservationObjDB.ClinicID && x.ClinicBranchID == ReservationObjDB.ClinincBranchID && x.PatientUserID == ReservationObjDB.UserID).FirstOrDefault();
                             int res = 0;
 
-                            if (ReservationObjDB1 != null)
+                            if (ReservationRemainData != null)
                             {
-                                if (ReservationObjDB1.CheckIn == null)
+                                if (ReservationRemainData.CheckIn == null)
                                 {
                                     objResult.Result = false;
                                     Error error = new Error();
@@ -397,7 +396,7 @@ namespace ValriRel
                                 }
 
                                 res = _Context.proc_ClinicBranchReservationRemainDataUpdate_PatientCheckedIn(
-                                  ReservationObjDB1.ID,//@ID bigint,
+                                  ReservationRemainData.ID,//@ID bigint,
                                   null,//@PatientDelayPerMin decimal(18,2),
                                   null,//@CheckIn datetime,
                                   userID,//@LastUpdateBy bigint,
@@ -589,14 +588,13 @@ namespace ValriRel
                             double PatientDelayTime = 0;
                             if (DateTime.Now > ReservationObjDB.ReservationDate)
                             {
-                                TimeSpan span = DateTime.Now.Subtract(ReservationObjDB.ReservationDate);
-                                PatientDelayTime = span.TotalMinutes;
+                                PatientDelayTime = DateTime.Now.Subtract(ReservationObjDB.ReservationDate).TotalMinutes;
                             }
 
-                            proc_ClinicBranchReservationRemainDataLoadAll_Result ReservationObjDB1 = _Context.proc_ClinicBranchReservationRemainDataLoadAll().Where(x => x.ReservationID == ReservationID && x.ClinicID == ReservationObjDB.ClinicID && x.ClinicBranchID == ReservationObjDB.ClinincBranchID && x.PatientUserID == ReservationObjDB.UserID).FirstOrDefault();
-                            if (ReservationObjDB1 != null)
+                            proc_ClinicBranchReservationRemainDataLoadAll_Result ReservationRemainData = _Context.proc_ClinicBranchReservationRemainDataLoadAll().Where(x => x.ReservationID == ReservationID && x.ClinicID == ReservationObjDB.ClinicID && x.ClinicBranchID == ReservationObjDB.ClinincBranchID && x.PatientUserID == ReservationObjDB.UserID).FirstOrDefault();
+                            if (ReservationRemainData != null)
                             {
-                                if (ReservationObjDB1.LogedIn != null)
+                                if (ReservationRemainData.LogedIn != null)
                                 {
                                     objResult.Result = false;
                                     Error error = new Error();
@@ -607,7 +605,7 @@ namespace ValriRel
                                 }
 
                                 //Update Here
-                                if (ReservationObjDB1.CheckIn == null)
+                                if (ReservationRemainData.CheckIn == null)
                                 {
                                     double PatientDelayTime1 = 0;
                                     if (DateTime.Now > ReservationObjDB.ReservationDate)
@@ -615,17 +613,17 @@ namespace ValriRel
                                         PatientDelayTime1 = DateTime.Now.Subtract(ReservationObjDB.ReservationDate).TotalMinutes;
                                     }
 
-                                    _Context.proc_ClinicBranchReservationRemainDataUpdate_PatientCheckedIn(ReservationObjDB1.ID, (decimal)(PatientDelayTime1), DateTime.Now, userID, DateTime.Now);
+                                    _Context.proc_ClinicBranchReservationRemainDataUpdate_PatientCheckedIn(ReservationRemainData.ID, (decimal)(PatientDelayTime1), DateTime.Now, userID, DateTime.Now);
 
-                                    res = _Context.proc_ClinicBranchReservationRemainDataUpdate_PatientLoggedIn(ReservationObjDB1.ID, 0, DateTime.Now, userID, DateTime.Now);
+                                    res = _Context.proc_ClinicBranchReservationRemainDataUpdate_PatientLoggedIn(ReservationRemainData.ID, 0, DateTime.Now, userID, DateTime.Now);
                                 }
                                 else
                                 {
-                                    if ((ReservationObjDB1.PatientDelayPerMin > 0))
+                                    if ((ReservationRemainData.PatientDelayPerMin > 0))
                                     {
                                         PatientDelayTime = 0;
                                     }
-                                    res = _Context.proc_ClinicBranchReservationRemainDataUpdate_PatientLoggedIn(ReservationObjDB1.ID, (decimal)(PatientDelayTime), DateTime.Now, userID, DateTime.Now);
+                                    res = _Context.proc_ClinicBranchReservationRemainDataUpdate_PatientLoggedIn(ReservationRemainData.ID, (decimal)(PatientDelayTime), DateTime.Now, userID, DateTime.Now);
 
                                 }
 

@@ -152,9 +152,8 @@ namespace ValriRel
                                 {
                                     #region Append Data
                                     FenroDor.ClinicBranchReservatinXrayUserFiles UserFile = new ClinicBranchReservatinXrayUserFiles();                                   
-                                    string ID = Encrypt_Decrypt.Decrypt(NewImage.FileID , key);
                                     long ImageID = 0;
-                                    if (long.TryParse(ID, out ImageID))
+                                    if (long.TryParse(Encrypt_Decrypt.Decrypt(NewImage.FileID, key), out ImageID))
                                     {
                                         if (ImageID > 0)
                                         {

@@ -131,8 +131,7 @@ namespace ValriRel
                                     var PatientPerminant = _Context.proc_PatientToothPermanentLoadAll().Where(x => x.PatientID == PatientUserID).FirstOrDefault();
                                     if (PatientPerminant != null)
                                     {
-                                        List<int> PermanentToothNumList = PatientPerminant.ToothNumber.Split(',').Select(int.Parse).ToList();
-                                        R.PermanentToothNumList = PermanentToothNumList;
+                                        R.PermanentToothNumList = PatientPerminant.ToothNumber.Split(',').Select(int.Parse).ToList();
                                     }
                                 }
                             }
@@ -425,8 +424,7 @@ namespace ValriRel
                                     var PatientPerminant = _Context.proc_PatientToothPermanentLoadAll().Where(x => x.PatientID == PatientUserID).FirstOrDefault();
                                     if (PatientPerminant != null)
                                     {
-                                        List<int> PermanentToothNumList = PatientPerminant.ToothNumber.Split(',').Select(int.Parse).ToList();
-                                        R.PermanentToothNumList = PermanentToothNumList;
+                                        R.PermanentToothNumList = PatientPerminant.ToothNumber.Split(',').Select(int.Parse).ToList();
                                     }
                                 }
                             }

@@ -637,22 +637,19 @@ namespace ValriRel
 
                                                 }
                                                 // update the ClinicLibOrder Total Cost
-                                                var clinicLabOrder = (from ClinicLabOrderloadAll in _Context.proc_ClinicDentalLabLoadByPrimaryKey(ClinicDentalLabID)
-                                                                      select ClinicLabOrderloadAll).FirstOrDefault();
+                                                var clinicDentalLab = _Context.proc_ClinicDentalLabLoadByPrimaryKey(ClinicDentalLabID).FirstOrDefault();
 
-                                                if (ClinicDentalLabID != 0 && clinicLabOrder != null)
+                                                if (ClinicDentalLabID != 0 && clinicDentalLab != null)
                                                 {
-                                                    decimal new__Cost = TotalAmount;
-                                                    decimal clinicLabOrderTotalCost = clinicLabOrder.TotalCost != null ? clinicLabOrder.TotalCost.Value : 0;
-                                                    decimal _Cost = clinicLabOrderTotalCost;
+                                                    decimal _Cost = clinicDentalLab.TotalCost != null ? clinicDentalLab.TotalCost.Value : 0;
                                                     if (_Cost != 0 && _Cost >= CLCost)
                                                     {
                                                         _Cost = _Cost - CLCost;
                                                     }
 
 
-                                                    decimal newTotalCost = _Cost + new__Cost;
-                                                    decimal paid = clinicLabOrder.Paid != null ? clinicLabOrder.Paid.Value : 0;
+                                                    decimal newTotalCost = _Cost + TotalAmount;
+                                                    decimal paid = clinicDentalLab.Paid != null ? clinicDentalLab.Paid.Value : 0;
                                                     decimal remaining = newTotalCost >= paid ? newTotalCost - paid : 0;
                                                     _Context.Myproc_ClinicDentalLabUpdate_LabTotalCost(ClinicDentalLabID, newTotalCost, paid, remaining, currUserName, DateTime.Now);
 

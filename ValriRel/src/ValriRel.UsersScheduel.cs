@@ -115,11 +115,11 @@ namespace ValriRel
                         long userID = validationOutput.userID;
                         string UserName = WebDAL.Common.GetUserName(userID);
 
-                        User currentUser = new User();
+                        User existingUser = new User();
 
-                        currentUser.Where.UserName.Value = NewUser.LoginName.ToLower().Trim();
+                        existingUser.Where.UserName.Value = NewUser.LoginName.ToLower().Trim();
 
-                        if (currentUser.Query.Load() && currentUser.DefaultView != null && currentUser.DefaultView.Count > 0)
+                        if (existingUser.Query.Load() && existingUser.DefaultView != null && existingUser.DefaultView.Count > 0)
                         {
                             responseARG.Result = false;
 
@@ -133,10 +133,10 @@ namespace ValriRel
                         }
                         if (NewUser.Email != null && NewUser.Email.Trim() != "")
                         {
-                            currentUser = new User();
-                            currentUser.Where.Email.Value = NewUser.Email.Trim();
+                            existingUser = new User();
+                            existingUser.Where.Email.Value = NewUser.Email.Trim();
 
-                            if (currentUser.Query.Load() && currentUser.DefaultView != null && currentUser.DefaultView.Count > 0)
+                            if (existingUser.Query.Load() && existingUser.DefaultView != null && existingUser.DefaultView.Count > 0)
                             {
                                 responseARG.Result = false;
 
@@ -152,10 +152,10 @@ namespace ValriRel
                         }
                         if (NewUser.Mobile != null && NewUser.Mobile.Trim() != "")
                         {
-                            currentUser = new User();
-                            currentUser.Where.Mobile.Value = NewUser.Mobile.Trim();
+                            existingUser = new User();
+                            existingUser.Where.Mobile.Value = NewUser.Mobile.Trim();
 
-                            if (currentUser.Query.Load() && currentUser.DefaultView != null && currentUser.DefaultView.Count > 0)
+                            if (existingUser.Query.Load() && existingUser.DefaultView != null && existingUser.DefaultView.Count > 0)
                             {
                                 responseARG.Result = false;
 
@@ -226,8 +226,7 @@ namespace ValriRel
 
                         if (NewUser.UserImage != null)
                         {
-                            byte[] bytes = Convert.FromBase64String(NewUser.UserImage);
-                            UserInDB.Photo = bytes;
+                            UserInDB.Photo = Convert.FromBase64String(NewUser.UserImage);
 
                         }
 

@@ -226,9 +226,7 @@ namespace ValriRel
 
                 if (ret.Result)
                 {
-                    string generatedKey = Encrypt_Decrypt.Encrypt(generateCode().ToString(), key);
-
-                    ret.Key = generatedKey;
+                    ret.Key = Encrypt_Decrypt.Encrypt(generateCode(), key);
                 }
                 return ret;
             }
