@@ -302,21 +302,21 @@ namespace WebDAL
             int counter = 1;
             if (ClinicID != 0 && BranchID != 0 && DoctorID != 0 && PatientUserID != 0)
             {
-                List<DateTime> Reservation = _Context.proc_ClinicBranchReservationLoadAll()
+                List<DateTime> ReservationDates = _Context.proc_ClinicBranchReservationLoadAll()
                                             .Where(x => x.ClinicID == ClinicID && x.ClinincBranchID == BranchID && x.DoctorID == DoctorID && x.UserID == PatientUserID && x.Cancelled == false && x.ReservationDate.Year == CurrentDate.Year && x.ReservationDate.Month == CurrentDate.Month && x.ReservationDate.Day == CurrentDate.Day && (x.CreationDate == null || (x.CreationDate.Value.Year == CreationDate.Year && x.CreationDate.Value.Month == CreationDate.Month && x.CreationDate.Value.Day == CreationDate.Day && x.CreationDate.Value.Hour == CreationDate.Hour && x.CreationDate.Value.Minute == CreationDate.Minute && x.CreationDate.Value.Second == CreationDate.Second)))
                                             .OrderBy(x => x.ReservationDate).Select(x => x.ReservationDate).ToList();
-                if (Reservation != null)
+                if (ReservationDates != null)
                 {
                     int MinPerTime = 60 / NumberOfReservationPerHour;
-                    for (int i = 1; i <= Reservation.Count; i++)
+                    for (int i = 1; i <= ReservationDates.Count; i++)
                     {
                         DateTime SlotToAdd = CurrentDate.AddMinutes(MinPerTime * i);
                         DateTime SlotToRemove = CurrentDate.AddMinutes(MinPerTime * -i);
-                        if (Reservation.Contains(SlotToAdd))
+                        if (ReservationDates.Contains(SlotToAdd))
                         {
                             counter++;
                         }
-                        if (Reservation.Contains(SlotToRemove))
+                        if (ReservationDates.Contains(SlotToRemove))
                         {
                             counter++;
                         }
@@ -710,14 +710,14 @@ namespace WebDAL
         /// <summary>
         /// To get the Diagnosis Group Name
         /// </summary>
-        /// <param name="TreatmentGroupID"></param>
+        /// <param name="GroupID"></param>
         /// <returns></returns>
-        public static string GetDiagnosisGroupName(int TreatmentGroupID)
+        public static string GetDiagnosisGroupName(int GroupID)
         {
             string Str = "";
-            if (TreatmentGroupID != 0)
+            if (GroupID != 0)
             {
-                var Group = _Context.proc_DiagonsticGroupLoadByPrimaryKey(TreatmentGroupID).FirstOrDefault();
+                var Group = _Context.proc_DiagonsticGroupLoadByPrimaryKey(GroupID).FirstOrDefault();
                 if (Group != null)
                 {
                     Str = Group.Name;
@@ -756,10 +756,10 @@ namespace WebDAL
             string Str = "";
             if (ClinicBranchTreatmentID != 0)
             {
-                var TreatmentName = _Context.proc_ClinicBranchTreatmentAmountLoadByPrimaryKey(ClinicBranchTreatmentID).FirstOrDefault();
-                if (TreatmentName != null)
+                var Treatment = _Context.proc_ClinicBranchTreatmentAmountLoadByPrimaryKey(ClinicBranchTreatmentID).FirstOrDefault();
+                if (Treatment != null)
                 {
-                    Str = TreatmentName.TreatmentName;
+                    Str = Treatment.TreatmentName;
                 }
             }
             return Str;
@@ -775,10 +775,10 @@ namespace WebDAL
             string Str = "";
             if (ClinicBranchDiagnosticID != 0)
             {
-                var DiagnosisName = _Context.proc_ClinicBranchDiagnosticLoadByPrimaryKey(ClinicBranchDiagnosticID).FirstOrDefault();
-                if (DiagnosisName != null)
+                var Diagnosis = _Context.proc_ClinicBranchDiagnosticLoadByPrimaryKey(ClinicBranchDiagnosticID).FirstOrDefault();
+                if (Diagnosis != null)
                 {
-                    Str = DiagnosisName.DiagnosticName;
+                    Str = Diagnosis.DiagnosticName;
                 }
             }
             return Str;
@@ -794,10 +794,10 @@ namespace WebDAL
             decimal Amount = 0;
             if (ClinicBranchTreatmentID != 0)
             {
-                var TreatmentName = _Context.proc_ClinicBranchTreatmentAmountLoadByPrimaryKey(ClinicBranchTreatmentID).FirstOrDefault();
-                if (TreatmentName != null)
+                var Treatment = _Context.proc_ClinicBranchTreatmentAmountLoadByPrimaryKey(ClinicBranchTreatmentID).FirstOrDefault();
+                if (Treatment != null)
                 {
-                    Amount = TreatmentName.Amount;
+                    Amount = Treatment.Amount;
                 }
             }
             return Amount;
@@ -813,10 +813,10 @@ namespace WebDAL
             bool? ISAdult = null;
             if (PatientDentalControlID != 0)
             {
-                var TreatmentName = _Context.proc_PatientDentalChartControlLoadByPrimaryKey(PatientDentalControlID).FirstOrDefault();
-                if (TreatmentName != null)
+                var PatientControl = _Context.proc_PatientDentalChartControlLoadByPrimaryKey(PatientDentalControlID).FirstOrDefault();
+                if (PatientControl != null)
                 {
-                    ISAdult = TreatmentName.ISAdult;
+                    ISAdult = PatientControl.ISAdult;
                 }
             }
             return ISAdult;
@@ -1063,12 +1063,12 @@ namespace WebDAL
             bool Status = false;
             if (ClinicID != 0 && ClinicBranchID != 0 && ReservationID != 0 && PatientUserID != 0)
             {
-                var lst = _Context.proc_ClinicBranchReservationRemainDataLoadAll().Where(x => x.ClinicID == ClinicID && x.ClinicBranchID == ClinicBranchID && x.ReservationID == ReservationID && x.PatientUserID == PatientUserID).FirstOrDefault();
-                if (lst != null)
+                var RemainData = _Context.proc_ClinicBranchReservationRemainDataLoadAll().Where(x => x.ClinicID == ClinicID && x.ClinicBranchID == ClinicBranchID && x.ReservationID == ReservationID && x.PatientUserID == PatientUserID).FirstOrDefault();
+                if (RemainData != null)
                 {
-                    if (lst.PatientCancelRequest != null)
+                    if (RemainData.PatientCancelRequest != null)
                     {
-                        Status = lst.PatientCancelRequest.Value;
+                        Status = RemainData.PatientCancelRequest.Value;
                     }
                 }
             }
@@ -1086,8 +1086,8 @@ namespace WebDAL
             bool Check = false;
             if (ClinicID != 0 && UserID != 0)
             {
-                var Clinic = _Context.proc_ClinicBranchOrganizerLoadAll().Where(x => x.ClinicID == ClinicID && x.OrganizerUserID == UserID && x.Active == true).FirstOrDefault();
-                if (Clinic != null)
+                var Organizer = _Context.proc_ClinicBranchOrganizerLoadAll().Where(x => x.ClinicID == ClinicID && x.OrganizerUserID == UserID && x.Active == true).FirstOrDefault();
+                if (Organizer != null)
                 {
                     Check = true;
                 }
@@ -1151,8 +1151,8 @@ namespace WebDAL
             if (treatmentClosed == false && TratmentID != 0 && ClinicID != 0 && patentUserID != 0)
             {
                 List<long> IDSReservationLoadForThisClinicAndPAtient = _Context.proc_ClinicBranchReservationLoadAll().Where(x => x.ClinicID == ClinicID && x.UserID == patentUserID).Select(x => x.ID).ToList();
-                var Status = _Context.proc_ClinicBranchReservationTreatmentLoadAll().Where(x => IDSReservationLoadForThisClinicAndPAtient.Contains(x.ClinicBranchReservationID) == true && x.UserID == patentUserID && x.TreatmentID == TratmentID && x.Closed != true && x.ToothNum == ToothNum && x.ToothSide == ToothSide).FirstOrDefault();
-                if (Status != null)
+                var Treatment = _Context.proc_ClinicBranchReservationTreatmentLoadAll().Where(x => IDSReservationLoadForThisClinicAndPAtient.Contains(x.ClinicBranchReservationID) == true && x.UserID == patentUserID && x.TreatmentID == TratmentID && x.Closed != true && x.ToothNum == ToothNum && x.ToothSide == ToothSide).FirstOrDefault();
+                if (Treatment != null)
                 {
                     Check = true;
                 }
@@ -1176,8 +1176,8 @@ namespace WebDAL
             if (DiagClosed == false && DiagID != 0 && ClinicID != 0 && patentUserID != 0)
             {
                 List<long> IDSReservationLoadForThisClinicAndPAtient = _Context.proc_ClinicBranchReservationLoadAll().Where(x => x.ClinicID == ClinicID && x.UserID == patentUserID).Select(x => x.ID).ToList();
-                var Status = _Context.proc_ClinicBranchReservationDiagonsticLoadAll().Where(x => IDSReservationLoadForThisClinicAndPAtient.Contains(x.ClinicBranchReservationID) == true && x.UserID == patentUserID && x.DiagonsticID == DiagID && x.Closed != true && x.ToothNum == ToothNum && x.ToothSide == ToothSide).FirstOrDefault();
-                if (Status != null)
+                var Diagnosis = _Context.proc_ClinicBranchReservationDiagonsticLoadAll().Where(x => IDSReservationLoadForThisClinicAndPAtient.Contains(x.ClinicBranchReservationID) == true && x.UserID == patentUserID && x.DiagonsticID == DiagID && x.Closed != true && x.ToothNum == ToothNum && x.ToothSide == ToothSide).FirstOrDefault();
+                if (Diagnosis != null)
                 {
                     Check = true;
                 }
