@@ -478,7 +478,7 @@ namespace FenroDor
 			cmd.CommandText = "[" + this.SchemaStoredProcedure + "proc_ClinicBranchDoctorInsert]";
 			CreateParameters(cmd);
 			SqlParameter p;
-			p = (SqlParameter)cmd.Parameters[_ClinicBranchDoctor.Parameters.ID.ParameterName];
+			p = cmd.Parameters[_ClinicBranchDoctor.Parameters.ID.ParameterName];
 			p.Direction = ParameterDirection.Output;
 			return cmd;
 		}

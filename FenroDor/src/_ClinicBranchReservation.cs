@@ -2379,7 +2379,7 @@ namespace FenroDor
 			
 			IDbCommand result = CreateParameters(cmd);
 			SqlParameter p;
-			p = (SqlParameter)cmd.Parameters[_ClinicBranchReservation.Parameters.ID.ParameterName];
+			p = cmd.Parameters[_ClinicBranchReservation.Parameters.ID.ParameterName];
 			p.Direction = ParameterDirection.Output;
 
 			return result;

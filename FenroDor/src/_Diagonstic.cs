@@ -176,7 +176,7 @@ namespace FenroDor
 			cmd.CommandType = System.Data.CommandType.StoredProcedure;
 			cmd.CommandText = "[" + this.SchemaStoredProcedure + "proc_DiagonsticInsert]";
 			CreateParameters(cmd);
-			System.Data.SqlClient.SqlParameter p = (System.Data.SqlClient.SqlParameter)cmd.Parameters[Parameters.ID.ParameterName];
+			System.Data.SqlClient.SqlParameter p = cmd.Parameters[Parameters.ID.ParameterName];
 			p.Direction = System.Data.ParameterDirection.Output;
 			return cmd;
 		}
