@@ -685,8 +685,8 @@ namespace ValriRel
                         if (Response.Result)
                         {
                             #region Update Order 
-                            if (!_Context.proc_ClinicDentalLabOrderLoadAll().AsEnumerable()
-                                    .Any(s => s.ID == LabOrderID && s.ClinicID == ClinicID))
+                            var labOrder = _Context.proc_ClinicDentalLabOrderLoadByPrimaryKey(LabOrderID).FirstOrDefault();
+                            if (labOrder == null || labOrder.ClinicID != ClinicID)
                             {
                                 Response.Result = false;
                                 var err = new Error();
