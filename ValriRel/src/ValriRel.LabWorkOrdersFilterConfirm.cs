@@ -594,6 +594,20 @@ namespace ValriRel
                     }
                     if (Response.Result)
                     {
+                        #region Validate application
+                        var appModel = new Application();
+                        appModel.Where.ApplicationID.Value = applicationID;
+                        appModel.Where.ClinicID.Value = ClinicID;
+                        if (!appModel.Query.Load() || appModel.DefaultView == null || appModel.DefaultView.Count == 0)
+                        {
+                            Response.Result = false;
+                            var err = new Error();
+                            err.ErrorCode = "Err29";
+                            err.ErrorMSG = "The Application was not related to the clinic.";
+                            Response.Errors.Add(err);
+                            return Response;
+                        }
+                        #endregion
                         #region Validate User
 
                         #region Validate ClinicID

@@ -153,7 +153,12 @@ namespace Backend.Tests
             long order = Order(250m, 11);
             GetConfirmReceivingOrderRequest request = new GetConfirmReceivingOrderRequest { ClinicID = E(caller.ClinicID), PatientUserID = E(patient), ReservationID = E(reservation), LabOrderID = E(order) };
 
-            ConfirmReceivingOrderResponse response = Service.Call<ConfirmReceivingOrderResponse>("ConfirmReceivingOrder", request, caller.Headers());
+            // An application of another clinic may not confirm this clinic's order.
+            ConfirmReceivingOrderResponse response = Service.Call<ConfirmReceivingOrderResponse>("ConfirmReceivingOrder", request, new Caller().Headers());
+            Assert.Equal("Err29", Assert.Single(response.Errors).ErrorCode);
+            Assert.Equal(false, Db.Scalar("SELECT \"ConfirmReceivingDate\" IS NOT NULL FROM \"ClinicDentalLabOrder\" WHERE \"ID\" = @p0", order));
+
+            response = Service.Call<ConfirmReceivingOrderResponse>("ConfirmReceivingOrder", request, caller.Headers());
             Assert.True(response.Result);
             Assert.True(response.ConfirmReceiving);
             Assert.Equal("Sara Nabil", response.PatientUserName);
